@@ -1,0 +1,15 @@
+using System;
+using System.IO;
+using Brironix.Mfg.Core;
+
+namespace Brironix.Tests
+{
+    /// <summary>A session on a fresh in-memory AppServer stand-in, as Brironix.exe opens one.</summary>
+    public static class TestSession
+    {
+        public static Session Open(string company = "EPIC06", string dataFile = null) =>
+            new Session("AppServerDC://localhost:9401", "manager", company, "MfgSys", dataFile);
+
+        public static string TempFile() => Path.Combine(Path.GetTempPath(), "brironix-" + Guid.NewGuid().ToString("N") + ".xml");
+    }
+}
