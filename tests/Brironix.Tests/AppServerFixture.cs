@@ -2,6 +2,9 @@ using System;
 using System.IO;
 using Brironix.Mfg.Core;
 
+// Tracing is switched on process-wide and the screens share one Xvfb display: one test at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Brironix.Tests
 {
     /// <summary>A session on a fresh in-memory AppServer stand-in, as Brironix.exe opens one.</summary>
