@@ -7,7 +7,6 @@ using Progress.Open4GL.DynamicAPI;
 using Progress.Open4GL.Exceptions;
 using Brironix.Mfg.Core.CallContext;
 
-using Brironix.Mfg.Lib.BOUpdateExt;
 using Brironix.Mfg.Pro;
 using Brironix.Mfg.Diagnostics;
 using Brironix.Mfg.Common;

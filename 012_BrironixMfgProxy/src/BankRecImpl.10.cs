@@ -9,6 +9,7 @@ using Brironix.Mfg.Diagnostics;
 using Progress.Open4GL.DynamicAPI;
 using Progress.Open4GL.Exceptions;
 using ParameterSet = Progress.Open4GL.DynamicAPI.ParameterSet;
+using Session = Progress.Open4GL.DynamicAPI.Session;
 namespace Brironix.Mfg.Proxy
 {
 	public partial class BankRecImpl

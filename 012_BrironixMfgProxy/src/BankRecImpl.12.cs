@@ -5,7 +5,7 @@ using System.Data;
 using Progress.Open4GL;
 using Progress.Open4GL.Exceptions;
 using Progress.Open4GL.DynamicAPI;
-using Brironix.Mfg.Lib.BOUpdateExt;
+using Session = Progress.Open4GL.DynamicAPI.Session;
 using Brironix.Mfg.Core.CallContext;
 using Brironix.Mfg.Diagnostics;
 using System.Collections;

@@ -12,7 +12,6 @@ using Brironix.Mfg.Common;
 using Brironix.Mfg.Diagnostics;
 using Brironix.Mfg.Pro;
 using Brironix.Mfg.Lib;
-using Brironix.Mfg.Lib.BOUpdateExt;
 using Brironix.Mfg.IF;
 
 using ParameterSet = Brironix.Mfg.Core.CallContext.ParameterSet;

@@ -1,7 +1,6 @@
 using System;
 using Brironix.Mfg.Core;
 using Progress.Open4GL.DynamicAPI;
-using Progress.Open4GL.Proxy;
 using Progress.Open4GL;
 
 namespace Brironix.Mfg.Proxy

@@ -11,6 +11,7 @@ using Brironix.Mfg.Pro;
 using Brironix.Mfg.Core.CallContext;
 using Progress.Open4GL.DynamicAPI;
 using ParameterSet = Brironix.Mfg.Core.CallContext.ParameterSet;
+using Session = Progress.Open4GL.DynamicAPI.Session;
 
 
 namespace Brironix.Mfg.Proxy

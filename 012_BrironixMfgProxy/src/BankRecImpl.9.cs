@@ -6,13 +6,13 @@ namespace Brironix.Mfg.Proxy
    using System.Data.SqlTypes;
    using Progress.Open4GL.DynamicAPI;
    using Progress.Open4GL.Exceptions;
-   using Progress.Open4GL.Proxy;
    using Brironix.Mfg.Core;
    using Brironix.Mfg.Core.CallContext;
    using Brironix.Mfg.Diagnostics;
    using Brironix.Mfg.Common;
    using Brironix.Mfg.Pro;
    using ParameterSet = Brironix.Mfg.Core.CallContext.ParameterSet;
+   using Session = Progress.Open4GL.DynamicAPI.Session;
    
    /// <summary>
    /// Proxy impl for the Brironix.Mfg.BO.BankRec

@@ -70,12 +70,6 @@ namespace Brironix.Mfg.Proxy
         private Progress.Open4GL.DynamicAPI.MetaSchema metaSchema_UpdateTransactionClearing;
 
         /// <summary>
-        /// CallContext is exposed for callers to set. It is a different object from
-        /// callContextDataSet below, and setting one does not change the other.
-        /// </summary>
-        public Brironix.Mfg.Core.CallContext.CallContextDataSet CallContext { get; set; }
-
-        /// <summary>
         /// Created with the instance, so this field is never null unless it is reassigned.
         /// </summary>
         private Brironix.Mfg.Core.CallContext.CallContextDataSet callContextDataSet = new Brironix.Mfg.Core.CallContext.CallContextDataSet();
