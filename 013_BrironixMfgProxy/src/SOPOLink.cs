@@ -1,6 +1,5 @@
 using Progress.Open4GL;
 using Progress.Open4GL.Exceptions;
-using Progress.Open4GL.Proxy;
 using Progress.Open4GL.DynamicAPI;
 using System;
 using System.Data;

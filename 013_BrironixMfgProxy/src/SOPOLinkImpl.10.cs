@@ -4,8 +4,6 @@ using System.Collections;
 
 using Brironix.Mfg.Diagnostics;
 using Brironix.Mfg.Core.CallContext;
-using Brironix.Mfg.Lib.BOUpdateExt;
-using Brironix.Mfg.Common.BOExceptions;
 using Brironix.Mfg.BO;
 
 namespace Brironix.Mfg.Proxy

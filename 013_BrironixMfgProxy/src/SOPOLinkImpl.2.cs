@@ -7,7 +7,6 @@ namespace Brironix.Mfg.Proxy
         /// Caches the layout built by getMetaData_ttIMOrderHed. It stays null until the first call,
         /// then holds the same object for the rest of this instance's life.
         /// </summary>
-        private Progress.Open4GL.DynamicAPI.DataTableMetaData metaData_ttIMOrderHed;
         
         /// <summary>
         /// Returns the column layout of the incoming order header table, building it on first use.

@@ -1,6 +1,5 @@
 using System;
 using Progress.Open4GL.DynamicAPI;
-using Progress.Open4GL.Proxy;
 using Progress.Open4GL;
 
 namespace Brironix.Mfg.Proxy
@@ -12,7 +11,6 @@ namespace Brironix.Mfg.Proxy
         /// getMetaData_ttIMOrderDtl, and from then on it holds the same instance for the life of
         /// this object.
         /// </summary>
-        private DataTableMetaData metaData_ttIMOrderDtl = null;
 
 
         /// <summary>

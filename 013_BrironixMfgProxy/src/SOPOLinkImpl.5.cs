@@ -1,7 +1,6 @@
 using System;
 using Progress.Open4GL.DynamicAPI;
 using Progress.Open4GL;
-using Progress.Open4GL.Proxy;
 using Brironix.Mfg.Core;
 
 namespace Brironix.Mfg.Proxy
@@ -15,7 +14,6 @@ namespace Brironix.Mfg.Proxy
         /// Null until getMetaData_ttOrderDtl first runs. After that it holds the finished layout
         /// and is never reassigned.
         /// </summary>
-        private Progress.Open4GL.DynamicAPI.DataTableMetaData metaData_ttOrderDtl;
 
         /// <summary>
         /// Builds the field layout of the ttOrderDtl table once, on first call, and returns the

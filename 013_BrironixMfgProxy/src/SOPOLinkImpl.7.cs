@@ -2,18 +2,10 @@ namespace Brironix.Mfg.Proxy
 {
     using System;
     using System.Collections;
-    using Brironix.Mfg.BLC;
     using Brironix.Mfg.BO;
-    using Brironix.Mfg.BOQuery;
-    using Brironix.Mfg.BOQuery.Impl;
-    using Progress.Open4GL.Proxy;
     using Brironix.Mfg.Core;
-    using Brironix.Mfg.BusinessObject;
     using System.Data;
     using Progress.Open4GL.DynamicAPI;
-    using Brironix.Mfg.CQ;
-    using Brironix.Mfg.Lib.BOUpdateExt;
-    using Brironix.Mfg.CQ.Impl;
     using Brironix.Mfg.Core.CallContext;
     using Progress.Open4GL.Exceptions;
     using Brironix.Mfg.Common;

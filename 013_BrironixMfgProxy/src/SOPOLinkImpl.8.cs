@@ -8,6 +8,7 @@ namespace Brironix.Mfg.Proxy
     using Brironix.Mfg.Core;
     using Brironix.Mfg.Core.CallContext;
     using Brironix.Mfg.Diagnostics;
+    using Session = Progress.Open4GL.DynamicAPI.Session;
 
     public partial class SOPOLinkImpl
     {

@@ -11,6 +11,7 @@ using CallContextDataSet = Brironix.Mfg.Core.CallContext.CallContextDataSet;
 using Brironix.Mfg.Pro;
 using Convert = Brironix.Mfg.Pro.Convert;
 using BusinessObjectException = Brironix.Mfg.Common.BusinessObjectException;
+using Session = Progress.Open4GL.DynamicAPI.Session;
 using System.Data;
 
 

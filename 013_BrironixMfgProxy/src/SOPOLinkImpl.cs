@@ -356,11 +356,6 @@ namespace Brironix.Mfg.Proxy
             this.connPool = connPool;
         }
 
-    /// <summary>
-    /// The auto-property starts out null and is separate from the field below. Assigning one does
-    /// not change the other.
-    /// </summary>
-    public CallContextDataSet CallContext { get; set; }
     CallContextDataSet callContextDataSet = new CallContextDataSet();
     }
 }
