@@ -10,6 +10,7 @@ using Brironix.Mfg.Diagnostics;
 using Brironix.Mfg.Common;
 
 using ParameterSet = Brironix.Mfg.Core.CallContext.ParameterSet;
+using Session = Progress.Open4GL.DynamicAPI.Session;
 
 namespace Brironix.Mfg.Proxy
 {
