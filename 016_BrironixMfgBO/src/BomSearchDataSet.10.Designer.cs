@@ -316,8 +316,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowChanged(e);
-                if ((this.ai != null)) {
-                    this.ai(this, new PartOprRestrictionRowChangeEvent(((PartOprRestrictionRow)(e.Row)), e.Action));
+                if ((this.PartOprRestrictionRowChanged != null)) {
+                    this.PartOprRestrictionRowChanged(this, new PartOprRestrictionRowChangeEvent(((PartOprRestrictionRow)(e.Row)), e.Action));
                 }
             }
             
@@ -327,8 +327,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowChanging(e);
-                if ((this.ah != null)) {
-                    this.ah(this, new PartOprRestrictionRowChangeEvent(((PartOprRestrictionRow)(e.Row)), e.Action));
+                if ((this.PartOprRestrictionRowChanging != null)) {
+                    this.PartOprRestrictionRowChanging(this, new PartOprRestrictionRowChangeEvent(((PartOprRestrictionRow)(e.Row)), e.Action));
                 }
             }
             
@@ -338,8 +338,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowDeleted(e);
-                if ((this.ak != null)) {
-                    this.ak(this, new PartOprRestrictionRowChangeEvent(((PartOprRestrictionRow)(e.Row)), e.Action));
+                if ((this.PartOprRestrictionRowDeleted != null)) {
+                    this.PartOprRestrictionRowDeleted(this, new PartOprRestrictionRowChangeEvent(((PartOprRestrictionRow)(e.Row)), e.Action));
                 }
             }
             
@@ -349,8 +349,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowDeleting(e);
-                if ((this.aj != null)) {
-                    this.aj(this, new PartOprRestrictionRowChangeEvent(((PartOprRestrictionRow)(e.Row)), e.Action));
+                if ((this.PartOprRestrictionRowDeleting != null)) {
+                    this.PartOprRestrictionRowDeleting(this, new PartOprRestrictionRowChangeEvent(((PartOprRestrictionRow)(e.Row)), e.Action));
                 }
             }
             

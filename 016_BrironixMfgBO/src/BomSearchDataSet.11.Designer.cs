@@ -107,13 +107,13 @@ namespace Brironix.Mfg.BO {
 			
 			private global::System.Data.DataColumn columnDBRowIdent;
 
-			private PartMtlRefDesRowChangeEventHandler PartMtlRefDesRowChanging;
+			public event PartMtlRefDesRowChangeEventHandler PartMtlRefDesRowChanging;
 			
-			private PartMtlRefDesRowChangeEventHandler PartMtlRefDesRowChanged;
+			public event PartMtlRefDesRowChangeEventHandler PartMtlRefDesRowChanged;
 			
-			private PartMtlRefDesRowChangeEventHandler PartMtlRefDesRowDeleting;
+			public event PartMtlRefDesRowChangeEventHandler PartMtlRefDesRowDeleting;
 			
-			private PartMtlRefDesRowChangeEventHandler PartMtlRefDesRowDeleted;
+			public event PartMtlRefDesRowChangeEventHandler PartMtlRefDesRowDeleted;
 
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			public PartMtlRefDesDataTable() {

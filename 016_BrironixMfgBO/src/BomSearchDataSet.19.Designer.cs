@@ -3,22 +3,13 @@ namespace Brironix.Mfg.BO {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BomSearchDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class BomSearchDataSet : global::System.Data.DataSet {
 
         /// <summary>
         ///Represents the strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PartMtlRestrictSubstRow : global::System.Data.DataRow {
 
-            private PartMtlRestrictSubstDataTable tablePartMtlRestrictSubst;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AltMethod {

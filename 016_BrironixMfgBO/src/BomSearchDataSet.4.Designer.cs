@@ -330,8 +330,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowChanged(e);
-                if ((this.o != null)) {
-                    this.o(this, new PartMtlRestrictionRowChangeEvent(((PartMtlRestrictionRow)(e.Row)), e.Action));
+                if ((this.PartMtlRestrictionRowChanged != null)) {
+                    this.PartMtlRestrictionRowChanged(this, new PartMtlRestrictionRowChangeEvent(((PartMtlRestrictionRow)(e.Row)), e.Action));
                 }
             }
 
@@ -341,8 +341,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowChanging(e);
-                if ((this.n != null)) {
-                    this.n(this, new PartMtlRestrictionRowChangeEvent(((PartMtlRestrictionRow)(e.Row)), e.Action));
+                if ((this.PartMtlRestrictionRowChanging != null)) {
+                    this.PartMtlRestrictionRowChanging(this, new PartMtlRestrictionRowChangeEvent(((PartMtlRestrictionRow)(e.Row)), e.Action));
                 }
             }
 
@@ -352,8 +352,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowDeleted(e);
-                if ((this.q != null)) {
-                    this.q(this, new PartMtlRestrictionRowChangeEvent(((PartMtlRestrictionRow)(e.Row)), e.Action));
+                if ((this.PartMtlRestrictionRowDeleted != null)) {
+                    this.PartMtlRestrictionRowDeleted(this, new PartMtlRestrictionRowChangeEvent(((PartMtlRestrictionRow)(e.Row)), e.Action));
                 }
             }
 
@@ -363,8 +363,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowDeleting(e);
-                if ((this.p != null)) {
-                    this.p(this, new PartMtlRestrictionRowChangeEvent(((PartMtlRestrictionRow)(e.Row)), e.Action));
+                if ((this.PartMtlRestrictionRowDeleting != null)) {
+                    this.PartMtlRestrictionRowDeleting(this, new PartMtlRestrictionRowChangeEvent(((PartMtlRestrictionRow)(e.Row)), e.Action));
                 }
             }
 

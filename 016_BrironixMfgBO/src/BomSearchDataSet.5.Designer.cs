@@ -287,8 +287,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowChanged(e);
-                if ((this.s != null)) {
-                    this.s(this, new PartMtlRestrictSubstRowChangeEvent(((PartMtlRestrictSubstRow)(e.Row)), e.Action));
+                if ((this.PartMtlRestrictSubstRowChanged != null)) {
+                    this.PartMtlRestrictSubstRowChanged(this, new PartMtlRestrictSubstRowChangeEvent(((PartMtlRestrictSubstRow)(e.Row)), e.Action));
                 }
             }
             
@@ -298,8 +298,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowChanging(e);
-                if ((this.r != null)) {
-                    this.r(this, new PartMtlRestrictSubstRowChangeEvent(((PartMtlRestrictSubstRow)(e.Row)), e.Action));
+                if ((this.PartMtlRestrictSubstRowChanging != null)) {
+                    this.PartMtlRestrictSubstRowChanging(this, new PartMtlRestrictSubstRowChangeEvent(((PartMtlRestrictSubstRow)(e.Row)), e.Action));
                 }
             }
 
@@ -309,8 +309,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowDeleted(e);
-                if ((this.u != null)) {
-                    this.u(this, new PartMtlRestrictSubstRowChangeEvent(((PartMtlRestrictSubstRow)(e.Row)), e.Action));
+                if ((this.PartMtlRestrictSubstRowDeleted != null)) {
+                    this.PartMtlRestrictSubstRowDeleted(this, new PartMtlRestrictSubstRowChangeEvent(((PartMtlRestrictSubstRow)(e.Row)), e.Action));
                 }
             }
             
@@ -320,8 +320,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowDeleting(e);
-                if ((this.t != null)) {
-                    this.t(this, new PartMtlRestrictSubstRowChangeEvent(((PartMtlRestrictSubstRow)(e.Row)), e.Action));
+                if ((this.PartMtlRestrictSubstRowDeleting != null)) {
+                    this.PartMtlRestrictSubstRowDeleting(this, new PartMtlRestrictSubstRowChangeEvent(((PartMtlRestrictSubstRow)(e.Row)), e.Action));
                 }
             }
             

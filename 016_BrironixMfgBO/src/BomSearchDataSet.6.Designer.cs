@@ -1,11 +1,4 @@
 namespace Brironix.Mfg.BO {
-    [System.Serializable()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [System.Xml.Serialization.XmlRootAttribute("BomSearchDataSet")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class BomSearchDataSet : global::System.Data.DataSet {
  
         

@@ -404,13 +404,13 @@ namespace Brironix.Mfg.BO {
             
             private global::System.Data.DataColumn columnDBRowIdent;
 
-            private PartOpDtlRowChangeEventHandler PartOpDtlRowChanging;
+            public event PartOpDtlRowChangeEventHandler PartOpDtlRowChanging;
 
-            private PartOpDtlRowChangeEventHandler PartOpDtlRowChanged;
+            public event PartOpDtlRowChangeEventHandler PartOpDtlRowChanged;
             
-            private PartOpDtlRowChangeEventHandler PartOpDtlRowDeleting;
+            public event PartOpDtlRowChangeEventHandler PartOpDtlRowDeleting;
             
-            private PartOpDtlRowChangeEventHandler PartOpDtlRowDeleted;
+            public event PartOpDtlRowChangeEventHandler PartOpDtlRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartOpDtlDataTable() {

@@ -40,8 +40,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowChanged(e);
-                if ((this.aa != null)) {
-                    this.aa(this, new PartOpDtlRowChangeEvent(((PartOpDtlRow)(e.Row)), e.Action));
+                if ((this.PartOpDtlRowChanged != null)) {
+                    this.PartOpDtlRowChanged(this, new PartOpDtlRowChangeEvent(((PartOpDtlRow)(e.Row)), e.Action));
                 }
             }
             
@@ -51,8 +51,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowChanging(e);
-                if ((this.z != null)) {
-                    this.z(this, new PartOpDtlRowChangeEvent(((PartOpDtlRow)(e.Row)), e.Action));
+                if ((this.PartOpDtlRowChanging != null)) {
+                    this.PartOpDtlRowChanging(this, new PartOpDtlRowChangeEvent(((PartOpDtlRow)(e.Row)), e.Action));
                 }
             }
             
@@ -62,8 +62,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowDeleted(e);
-                if ((this.ac != null)) {
-                    this.ac(this, new PartOpDtlRowChangeEvent(((PartOpDtlRow)(e.Row)), e.Action));
+                if ((this.PartOpDtlRowDeleted != null)) {
+                    this.PartOpDtlRowDeleted(this, new PartOpDtlRowChangeEvent(((PartOpDtlRow)(e.Row)), e.Action));
                 }
             }
             
@@ -73,8 +73,8 @@ namespace Brironix.Mfg.BO {
                     return;
                 }
                 base.OnRowDeleting(e);
-                if ((this.ab != null)) {
-                    this.ab(this, new PartOpDtlRowChangeEvent(((PartOpDtlRow)(e.Row)), e.Action));
+                if ((this.PartOpDtlRowDeleting != null)) {
+                    this.PartOpDtlRowDeleting(this, new PartOpDtlRowChangeEvent(((PartOpDtlRow)(e.Row)), e.Action));
                 }
             }
             

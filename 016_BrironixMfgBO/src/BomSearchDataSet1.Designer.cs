@@ -10,7 +10,6 @@ namespace Brironix.Mfg.BO {
 
 		public partial class PartRevRow : global::System.Data.DataRow {
 			
-			private BomSearchDataSet.PartRevDataTable tablePartRev;
 
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			public decimal LLRSetupBurdenCost {

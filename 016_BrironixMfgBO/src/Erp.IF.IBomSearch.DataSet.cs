@@ -682,7 +682,6 @@ namespace Brironix.Mfg.BO {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PartMtlRow : global::System.Data.DataRow {
             /// <summary>
             /// The typed table is cached once so each accessor can reach its column objects without

@@ -19,9 +19,6 @@ namespace Brironix.Mfg.BO
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PartMtlDataTable : System.Data.DataTable, System.Collections.IEnumerable {
             
             /// <summary>
@@ -379,13 +376,13 @@ namespace Brironix.Mfg.BO
             /// These are the typed event delegates for the PartMtl table. They are null until
             /// subscribed, so any raiser must check them before invoking.
             /// </summary>
-            private PartMtlRowChangeEventHandler partMtlRowChanging;
+            private PartMtlRowChangeEventHandler f;
             
-            private PartMtlRowChangeEventHandler partMtlRowChanged;
+            private PartMtlRowChangeEventHandler g;
             
-            private PartMtlRowChangeEventHandler partMtlRowDeleting;
+            private PartMtlRowChangeEventHandler h;
             
-            private PartMtlRowChangeEventHandler partMtlRowDeleted;
+            private PartMtlRowChangeEventHandler i;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartMtlDataTable() {

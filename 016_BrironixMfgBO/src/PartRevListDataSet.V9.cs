@@ -8,18 +8,8 @@ namespace Brironix.Mfg.BO {
     using System.Xml.Serialization;
     
     
-    [Serializable()]
-    [DesignerCategory("code")]
-    [ToolboxItem(true)]
-    [XmlSchemaProvider("GetTypedDataSetSchema")]
-    [XmlRoot("PartRevListDataSet")]
-    [HelpKeywordAttribute("vs.data.DataSet")]
-    [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class PartRevListDataSet : DataSet {
         
-        [Serializable()]
-        [XmlSchemaProvider("GetTypedTableSchema")]
-        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PartRevListDataTable : DataTable, System.Collections.IEnumerable {
             
             [DebuggerNonUserCodeAttribute()]
