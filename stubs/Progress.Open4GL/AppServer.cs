@@ -61,7 +61,7 @@ namespace Progress.Open4GL
                     Update(io);
                 else if (entry == "GetByID" && io != null)
                     GetByID(io, company, inputs);
-                else if ((entry == "GetList" || entry == "GetRows") && io != null)
+                else if ((entry == "GetList" || entry.StartsWith("GetRows")) && io != null)
                     Query(io, entry == "GetList", company, inputs, p);
                 else if (entry == "DeleteByID")
                     DeleteByID(bo, company, inputs);
