@@ -9,22 +9,12 @@ namespace Brironix.Mfg.BO
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [Serializable()]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("CashDtlListDataSet")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class CashDtlListDataSet : DataSet {
 
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [Serializable()]
-        [XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CashDtlListDataTable : DataTable, System.Collections.IEnumerable {
             #pragma warning restore 1591
 

@@ -2,18 +2,8 @@ namespace Brironix.Mfg.BO
 {
     using System;
 
-    [Serializable()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [System.Xml.Serialization.XmlRootAttribute("UpdExtCashDtlSearchDataSet")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class UpdExtCashDtlSearchDataSet : global::System.Data.DataSet
     {
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Serializable()]
         public partial class CashDtlDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
         {
     

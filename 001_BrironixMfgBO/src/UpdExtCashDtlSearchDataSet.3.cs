@@ -12,13 +12,6 @@ namespace Brironix.Mfg.BO {
     /// Represents a strongly typed in-memory cache of data.
     ///</summary>
 #region dataset
-    [Serializable()]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("UpdExtCashDtlSearchDataSet")]
-    [HelpKeywordAttribute("vs.data.DataSet")]
-    [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class UpdExtCashDtlSearchDataSet : DataSet {
         #region CashDtlDataTable
         [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]

@@ -654,14 +654,6 @@ namespace Brironix.Mfg.BO {
 
             private global::System.Data.DataColumn columnDBRowIdent;
 
-            private CashDtlRowChangeEventHandler CashDtlRowChanging;
-            
-            private CashDtlRowChangeEventHandler CashDtlRowChanged;
-            
-            private CashDtlRowChangeEventHandler CashDtlRowDeleting;
-            
-            private CashDtlRowChangeEventHandler CashDtlRowDeleted;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CashDtlDataTable() {
                 this.TableName = "CashDtl";

@@ -275,18 +275,21 @@ namespace Brironix.Mfg.BO {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public CashDtlRow FindByCompanyGroupIDHeadNumInvoiceNumInvoiceRef(string Company, string GroupID, int HeadNum, int InvoiceNum, int InvoiceRef) {
-                // Find searches the table's primary key index. The key values must be given in the
-                // primary key's own column order, here Company, GroupID, HeadNum, InvoiceNum,
-                // InvoiceRef. If the table has no primary key, Find throws
-                // MissingPrimaryKeyException instead of returning null. When no row matches, the
-                // result is null, so callers must check it before use. Because Find looks up
-                // current row values, a row that is marked deleted is not found.
-                return ((CashDtlRow)(this.Rows.Find(new object[] {
-                            Company,
-                            GroupID,
-                            HeadNum,
-                            InvoiceNum,
-                            InvoiceRef})));
+                // The table defines no primary key, so Rows.Find would throw
+                // MissingPrimaryKeyException: the rows are compared with the five key values
+                // instead. A row that is marked deleted is not found, and when no row matches the
+                // result is null, so callers must check it before use.
+                foreach (CashDtlRow row in this.Rows) {
+                    if (((row.RowState != global::System.Data.DataRowState.Deleted) 
+                                && object.Equals(row[this.columnCompany], Company) 
+                                && object.Equals(row[this.columnGroupID], GroupID) 
+                                && object.Equals(row[this.columnHeadNum], HeadNum) 
+                                && object.Equals(row[this.columnInvoiceNum], InvoiceNum) 
+                                && object.Equals(row[this.columnInvoiceRef], InvoiceRef))) {
+                        return row;
+                    }
+                }
+                return null;
             }
             
             /// <summary>
