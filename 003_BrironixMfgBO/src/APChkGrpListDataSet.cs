@@ -12,7 +12,6 @@ namespace Brironix.Mfg.BO
     using System.Xml.Schema;
     using System.Xml.Serialization;
 
-    [Serializable, XmlSchemaProvider("GetTypedDataSetSchema"), XmlRoot("APChkGrpListDataSet"), ToolboxItem(true), DesignerCategory("code"), HelpKeyword("vs.data.DataSet"), System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class APChkGrpListDataSet : DataSet
     {
         private APChkGrpListDataTable tableAPChkGrpList;
@@ -346,7 +345,6 @@ namespace Brironix.Mfg.BO
             }
         }
 
-        [Serializable, XmlSchemaProvider("GetTypedTableSchema"), System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class APChkGrpListDataTable : DataTable, IEnumerable
         {
             private DataColumn columnAPInterfaced;

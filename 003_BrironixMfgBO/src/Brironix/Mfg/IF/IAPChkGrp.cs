@@ -28,7 +28,7 @@ namespace Brironix.Mfg.IF {
         /// </summary>
         Brironix.Mfg.BO.APChkGrpDataSet GetRows(string whereClauseAPChkGrp, string whereClauseAPChkGrpAttch, int pageSize, int absolutePage, out bool morePages);
         
-        [Brironix.Mfg.Core.NonExportableAttribute()]
+        [Brironix.Mfg.IF.NonExportableAttribute()]
         void Update(Brironix.Mfg.BO.APChkGrpDataSet ds);
         
         /// <summary>
