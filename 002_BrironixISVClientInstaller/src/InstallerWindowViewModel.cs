@@ -92,7 +92,7 @@ namespace Brironix.ISV.ClientInstaller
 
             // Starts the install or uninstall flow from the constructor, so it begins as soon as
             // the window is built.
-            installWindowController.Initialize(showUi: false);
+            installWindowController.Initialize(runInForeground: false);
         }
     }
 }

@@ -48,7 +48,7 @@ namespace Brironix.ISV.ClientInstaller.Services
             }
             PrepareToInstall();
             DownloadClientFiles();
-            OverwriteDefaultSysconfig();
+            OverwriteDefaultSysconfig().GetAwaiter().GetResult();
             GenerateDesktopShortcuts();
             FinishInstallation();
         }
@@ -56,9 +56,9 @@ namespace Brironix.ISV.ClientInstaller.Services
         private void DownloadClientFiles()
         {
             if (CurrentConfiguration.DownloadMinimumInstall) {
-                DownloadClientMinimumFiles();
+                DownloadClientMinimumFiles().GetAwaiter().GetResult();
             } else {
-                DownloadClientZipFiles();
+                DownloadClientZipFiles().GetAwaiter().GetResult();
                 extractReleaseClientFiles.ExtractReleaseClientZip();
             }
         }
@@ -124,7 +124,7 @@ namespace Brironix.ISV.ClientInstaller.Services
                     client.Credentials = new NetworkCredential("anonymous", "installer@client.example");
                 }
 
-                var result = await retryPolicyService.GetRetryPolicy(retryTimes: 10).ExecuteAndCaptureAsync(async () =>
+                var result = await retryPolicyService.GetRetryPolicy(retries: 10).ExecuteAndCaptureAsync(async () =>
                 {
                     client.DownloadFileAsync(origin, target);
                     downloadCompleted.WaitOne();
@@ -135,6 +135,8 @@ namespace Brironix.ISV.ClientInstaller.Services
                         throw exception;
                     }
                 }).ConfigureAwait(false);
+                if (result.Outcome == OutcomeType.Failure)
+                    throw result.FinalException;
             }
         }
 
