@@ -142,7 +142,7 @@ namespace Brironix.ISV.ClientInstaller.Services
     {
       var parentPath = Path.GetDirectoryName(folderToDelete);
 
-      if (Directory.Exists(folderToDelete))
+      if (Directory.Exists(parentPath))
       {
         // True when any .lnk file remains anywhere under the parent, despite the variable name.
         var fileCount = Directory.EnumerateFiles(parentPath, "*.lnk", SearchOption.AllDirectories)

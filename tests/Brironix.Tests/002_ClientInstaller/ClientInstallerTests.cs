@@ -103,6 +103,7 @@ namespace Brironix.Tests.ClientInstallerPart
 
             Assert.False(Directory.Exists(Path.Combine(root, "install")));
             Assert.False(Directory.Exists(Path.GetDirectoryName(shortcut)));
+            Assert.False(Directory.Exists(Path.GetDirectoryName(Path.GetDirectoryName(shortcut))));
             Assert.Null(Registry.CurrentUser.OpenSubKey(Paths.UninstallRegistryKey));
         }
 
