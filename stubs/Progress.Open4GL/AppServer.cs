@@ -50,7 +50,7 @@ namespace Progress.Open4GL
             {
                 string[] path = procedure.Split('/');
                 string bo = path.Length > 1 ? path[1] : procedure;
-                List<DataSet> main = PrepareDataSets(p, schema, out string company);
+                List<DataSet> main = PrepareDataSets(p, schema, out string company, out List<DataSet> outputOnly);
                 List<Parameter> inputs = Enumerable.Range(1, p.Size).Select(p.Slot)
                     .Where(x => x != null && x.Type != typeof(DataSet) && x.Mode == ParameterSet.INPUT).ToList();
                 DataSet io = main.FirstOrDefault();
@@ -65,6 +65,8 @@ namespace Progress.Open4GL
                     Query(io, entry == "GetList", company, inputs, p);
                 else if (entry == "DeleteByID")
                     DeleteByID(bo, company, inputs);
+                else if (entry.StartsWith("Get") && main.FirstOrDefault(outputOnly.Contains) is DataSet found)
+                    Lookup(found, company, inputs);
 
                 foreach (Parameter x in p.Slots.Where(x => x != null && x.Mode == ParameterSet.OUTPUT && x.Value == null))
                     x.Value = Default(x.Type);
@@ -77,9 +79,10 @@ namespace Progress.Open4GL
         /// Checks each dataset sent against its metadata, creates the output-only ones, and returns the
         /// business datasets that can be returned (not the call context or user data), in slot order.
         /// </summary>
-        private List<DataSet> PrepareDataSets(ParameterSet p, MetaSchema schema, out string company)
+        private List<DataSet> PrepareDataSets(ParameterSet p, MetaSchema schema, out string company, out List<DataSet> outputOnly)
         {
             company = null;
+            outputOnly = new List<DataSet>();
             List<DataSet> main = new List<DataSet>();
             for (int pos = 1; pos <= p.Size; pos++)
             {
@@ -93,6 +96,7 @@ namespace Progress.Open4GL
                     if (x.Mode == ParameterSet.INPUT)
                         continue;
                     x.Value = NewDataSet(meta);
+                    outputOnly.Add((DataSet)x.Value);
                 }
                 DataSet ds = (DataSet)x.Value;
                 Check(meta, ds);
@@ -222,6 +226,19 @@ namespace Progress.Open4GL
             Parameter morePages = p.Slots.FirstOrDefault(x => x != null && x.Type == typeof(bool) && x.Mode == ParameterSet.OUTPUT);
             if (morePages != null)
                 morePages.Value = more;
+        }
+
+        /// <summary>
+        /// Another Get entry point that returns a business dataset: the stored rows of its first table
+        /// whose key columns (same type rule) equal its non-empty string arguments.
+        /// </summary>
+        private void Lookup(DataSet ds, string company, List<Parameter> inputs)
+        {
+            DataTable first = ds.Tables[0];
+            List<KeyValuePair<DataColumn, object>> matched = MatchKeys(first, inputs.Where(x => x.Type == typeof(string)).ToList())
+                .Where(k => !string.IsNullOrEmpty(k.Value as string)).ToList();
+            Import(first, Candidates(first, first.TableName, company).Where(r => KeysMatch(r, matched)));
+            ds.AcceptChanges();
         }
 
         private void DeleteByID(string bo, string company, List<Parameter> keys)
