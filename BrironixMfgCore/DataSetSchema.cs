@@ -12,9 +12,13 @@ namespace Brironix.Mfg.Core
         /// d (date), b (bool), i (int), m (decimal) or r (row id bytes); the key columns become its
         /// primary key. Dates may be empty; the other columns start at "", false or 0.
         /// </summary>
-        public static DataTable AddTable(DataSet ds, string tableName, string columns, params string[] primaryKey)
+        public static DataTable AddTable(DataSet ds, string tableName, string columns, params string[] primaryKey) =>
+            AddTable(ds, new DataTable(tableName), columns, primaryKey);
+
+        /// <summary>The same for a typed table the caller creates.</summary>
+        public static T AddTable<T>(DataSet ds, T table, string columns, params string[] primaryKey) where T : DataTable
         {
-            DataTable table = ds.Tables.Add(tableName);
+            ds.Tables.Add(table);
             foreach (string column in columns.Split((char[])null, StringSplitOptions.RemoveEmptyEntries))
             {
                 string[] parts = column.Split(':');
