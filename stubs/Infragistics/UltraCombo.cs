@@ -28,6 +28,8 @@ namespace Infragistics.Win.UltraWinGrid
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
         public new AutoCompleteMode AutoCompleteMode { get; set; }
+        /// <summary>Whether typing completes from the list; the ComboBox completes as it does.</summary>
+        public bool AutoEdit { get; set; }
 
         public UltraComboStyle DropDownStyle
         {
