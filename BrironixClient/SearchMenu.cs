@@ -1,0 +1,32 @@
+using System;
+using Brironix.Mfg.UI.Adapters;
+using Brironix.Mfg.UI.FrameWork;
+using Brironix.Mfg.UI.Searches;
+
+namespace Brironix.Client
+{
+    /// <summary>A search the main window's menu offers: its caption, the adapter it creates and the set it fills.</summary>
+    public class SearchItem
+    {
+        public SearchItem(string caption, Func<object, IEpiAdapter> createAdapter, DataSetMode dataSetMode)
+        {
+            Caption = caption;
+            CreateAdapter = createAdapter;
+            DataSetMode = dataSetMode;
+        }
+
+        public string Caption { get; }
+        /// <summary>Creates the adapter with the main window as its sender (and sets its SearchForm where the search has its own).</summary>
+        public Func<object, IEpiAdapter> CreateAdapter { get; }
+        public DataSetMode DataSetMode { get; }
+    }
+
+    public static class SearchMenu
+    {
+        /// <summary>One item per search the parts hold, in menu order.</summary>
+        public static readonly SearchItem[] Items =
+        {
+            new SearchItem("Credit card types", sender => new CreditCardTypeAdapter(sender), DataSetMode.RowsDataSet),
+        };
+    }
+}
