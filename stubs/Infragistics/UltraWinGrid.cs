@@ -231,13 +231,16 @@ namespace Infragistics.Win.UltraWinGrid
             set { if (gridRow != null) gridRow.Selected = value; }
         }
 
-        /// <summary>Makes the row the grid's current row.</summary>
+        /// <summary>Makes the row the grid's current and only selected row, as a click on it does.</summary>
         public void Activate()
         {
             DataGridView grid = gridRow?.DataGridView;
             DataGridViewCell first = gridRow?.Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
-            if (grid != null && first != null)
-                grid.CurrentCell = first;
+            if (grid == null || first == null)
+                return;
+            grid.ClearSelection();
+            grid.CurrentCell = first;
+            gridRow.Selected = true;
         }
 
         internal object this[string column] => ((DataRowView)ListObject)[column];

@@ -49,7 +49,7 @@ namespace Brironix.Tests.CreditCardTypePart
                     form.Controls.Find("txtStartsWith", true).Single().Text = "M";
                     form.btnSearch.PerformClick();
                     Assert.Equal(1, form.ugdSearchResults.Rows.Count);
-                    form.ugdSearchResults.Rows[0].Selected = true;
+                    form.ugdSearchResults.Rows[0].Activate();
                     form.btnAdd.PerformClick();
                 });
                 result = adapter.InvokeSearch(new SearchOptions { DataSetMode = DataSetMode.RowsDataSet });
