@@ -513,7 +513,7 @@ namespace Brironix.Mfg.UI.Adapters
             {
                 QueryDataSet = uD10List;
             }
-            if (dsMode == DataSetMode.RowsDataSet)
+            if (dsMode == DataSetMode.DataDataSet)
             {
                 QueryDataSet = uD10Data;
             }
@@ -585,7 +585,7 @@ namespace Brironix.Mfg.UI.Adapters
                             secCheckFail = true;
                         }
                         break;
-                    case DataSetMode.RowsDataSet:
+                    case DataSetMode.DataDataSet:
                         if (this.restrictedMethods.Contains("GetRows"))
                         {
                             secCheckFail = true;
@@ -735,7 +735,7 @@ namespace Brironix.Mfg.UI.Adapters
                             secCheckFail = true;
                         }
                         break;
-                    case DataSetMode.RowsDataSet:
+                    case DataSetMode.DataDataSet:
                         if (this.restrictedMethods.Contains("GetRows"))
                         {
                             secCheckFail = true;
@@ -890,9 +890,9 @@ namespace Brironix.Mfg.UI.Adapters
             else
             {
                 // Any other data set mode clears the data. Rows are merged back only for a
-                // RowsDataSet search, so other search modes leave the data empty.
+                // DataDataSet search, so other search modes leave the data empty.
                 clearData();
-                if (opts.NamedSearch.SearchDSMode == SearchDataSetMode.RowsDataSet)
+                if (opts.NamedSearch.SearchDSMode == SearchDataSetMode.DataDataSet)
                 {
                     uD10Data.Merge(uD10DataSearch, true, MissingSchemaAction.Ignore);
                 }

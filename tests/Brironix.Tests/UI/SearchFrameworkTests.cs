@@ -124,16 +124,22 @@ namespace Brironix.Tests.UIFramework
     [Collection("UI")]
     public class BrironixClientTests
     {
-        [Fact]
-        public void TheProgramShowsItsWindowAndRunsTheCreditCardTypeSearchFromItsMenu()
+        /// <summary>The settings the program starts with, on a copy (data, to delete after) of its AppServerData file.</summary>
+        internal static NameValueCollection ProgramSettings(out string data)
         {
-            string data = TestSession.TempFile();
+            data = TestSession.TempFile();
             File.Copy(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "AppServerData.xml"), data);
-            NameValueCollection settings = new NameValueCollection
+            return new NameValueCollection
             {
                 ["AppServerURL"] = "AppServerDC://localhost:9401", ["AppServerData"] = data,
                 ["UserID"] = "manager", ["Company"] = "EPIC06", ["Plant"] = "MfgSys",
             };
+        }
+
+        [Fact]
+        public void TheProgramShowsItsWindowAndRunsTheCreditCardTypeSearchFromItsMenu()
+        {
+            NameValueCollection settings = ProgramSettings(out string data);
             string[] shown = null;
             bool visible = false;
             Ui.Run(() =>
