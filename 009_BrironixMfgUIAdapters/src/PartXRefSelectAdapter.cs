@@ -534,7 +534,7 @@ namespace Brironix.Mfg.UI.Adapters{
                 returnDS = partXRefSelectList;
             }
 
-            if (dsMode == DataSetMode.RowsDataSet)
+            if (dsMode == DataSetMode.DataDataSet)
             {
                 returnDS = partXRefSelectData;
             }
@@ -608,7 +608,7 @@ namespace Brironix.Mfg.UI.Adapters{
                 // connecting.
                 this.isBOEnabled = SecRightsHandler.GetSecSettings("BO.PartXRefSelect", ssn, ref this.restrictedMethods, ref this.restrictedColumns);
                
-                this.partXRefSelectBO = new Brironix.Mfg.Proxy.PartXRefSelectImpl(ssn.ConnectionPool);
+                this.partXRefSelectBO = new Brironix.Mfg.BO.PartXRefSelect(ssn.ConnectionPool);
 
                 this.onBOConnect();
                 this.isConnected = true;

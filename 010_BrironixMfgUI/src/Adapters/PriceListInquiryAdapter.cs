@@ -525,7 +525,7 @@ namespace Brironix.Mfg.UI.Adapters
                     // Fills restrictedMethods and restrictedColumns from the user's rights,
                     // replacing the empty defaults, before any data set is created.
                     this.isBOEnabled = SecRightsHandler.GetSecSettings("BO.PriceListInquiry", 
-                        session, out restrictedMethods, out restrictedColumns);
+                        session, ref restrictedMethods, ref restrictedColumns);
                     priceListInquiryBO = new Brironix.Mfg.BO.PriceListInquiry(session.ConnectionPool);
                     this.onBOConnect();
                     // Set only after the business object exists, so a throw above leaves the

@@ -6,8 +6,12 @@ namespace Brironix.Mfg.BO
     /// <summary>The price lists GetPriceListInquiry finds for a customer and part, one row per list, part and unit.</summary>
     public class PriceListInquiryDataSet : DataSet
     {
-        /// <summary>The columns of an inquiry row, which its list row repeats.</summary>
-        internal const string Columns = "Company:s ListCode:s PartNum:s UOMCode:s RowIdent:s RowMod:s DBRowIdent:r";
+        /// <summary>
+        /// The columns of an inquiry row, which its list row repeats: first the inquiry's text arguments in the order
+        /// GetPriceListInquiry takes them, which select the rows, then the price.
+        /// </summary>
+        internal const string Columns = "Company:s CustID:s ShipToNum:s PartNum:s CustGroupCode:s ProdCode:s UOMCode:s WhseCode:s CurrencyCode:s "
+            + "ListCode:s UnitPrice:m RowIdent:s RowMod:s DBRowIdent:r";
 
         public PriceListInquiryDataSet() : base("PriceListInquiryDataSet")
         {
