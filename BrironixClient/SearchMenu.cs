@@ -26,6 +26,7 @@ namespace Brironix.Client
         /// <summary>One item per search the parts hold, in menu order.</summary>
         public static readonly SearchItem[] Items =
         {
+            new SearchItem("ECO revisions", sender => new ECORevSearchAdapter(sender) { SearchForm = new ECORevSearchForm() }, DataSetMode.RowsDataSet),
             new SearchItem("Credit card types", sender => new CreditCardTypeAdapter(sender), DataSetMode.RowsDataSet),
         };
     }

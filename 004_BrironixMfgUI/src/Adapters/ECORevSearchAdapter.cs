@@ -621,14 +621,14 @@ namespace Brironix.Mfg.UI.Adapters
         /// </summary>
         public DataSet GetCurrentDataSet(Brironix.Mfg.UI.Searches.DataSetMode dsMode)
           {
-            // Modes other than NewDataSet and RowsDataSet return a new, empty DataSet, never null.
+            // Modes other than NewDataSet and DataDataSet return a new, empty DataSet, never null.
             DataSet rtnDataSet = new DataSet();
 
             if (dsMode == DataSetMode.NewDataSet)
               {
                 rtnDataSet = this.eCORevSearchList;
               }
-            if (dsMode == DataSetMode.RowsDataSet)
+            if (dsMode == DataSetMode.DataDataSet)
               {
                 rtnDataSet = this.eCORevSearchData;
               }
@@ -718,7 +718,7 @@ namespace Brironix.Mfg.UI.Adapters
                           restricted = true;
                         }
                       break;
-                    case DataSetMode.RowsDataSet:
+                    case DataSetMode.DataDataSet:
                       if (this.restrictedMethods.Contains("GetRows"))
                         {
                           restricted = true;
@@ -881,7 +881,7 @@ namespace Brironix.Mfg.UI.Adapters
                             restricted = true;
                             }
                         break;
-                    case DataSetMode.RowsDataSet:
+                    case DataSetMode.DataDataSet:
                         if (this.restrictedMethods.Contains("GetRows"))
                             {
                             restricted = true;
@@ -1077,7 +1077,7 @@ namespace Brironix.Mfg.UI.Adapters
                 // In rows mode the data is cleared even when the named search returned list data,
                 // which leaves the rows dataset empty.
                 this.clearData();
-                if (opts.NamedSearch.SearchDSMode == SearchDataSetMode.RowsDataSet)
+                if (opts.NamedSearch.SearchDSMode == SearchDataSetMode.DataDataSet)
                   {
                     // Set global Dataset to reflect results.
                     this.eCORevSearchData.Merge(this.eCORevSearchDataSearch, true, System.Data.MissingSchemaAction.Ignore);

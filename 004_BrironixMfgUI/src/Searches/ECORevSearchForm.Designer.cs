@@ -3,7 +3,7 @@ namespace Brironix.Mfg.UI.Searches
     /// <summary>
     /// Search for records in the ECORev table.
     /// </summary>
-    public partial class ECORevSearchForm : Brironix.Mfg.UI.EpiSearchBase
+    public partial class ECORevSearchForm : Brironix.Mfg.UI.Searches.EpiSearchBase
     {
         /// <summary>
         /// Required designer variable.
