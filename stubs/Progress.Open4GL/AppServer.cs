@@ -268,7 +268,7 @@ namespace Progress.Open4GL
 
         /// <summary>
         /// Key arguments match, in order, the first unused columns of the same type in the table;
-        /// Company comes from the call context.
+        /// Company comes from the call context, except in a table keyed by Company alone (the company's own row).
         /// </summary>
         private static List<KeyValuePair<DataColumn, object>> MatchKeys(DataTable table, List<Parameter> keys)
         {
@@ -276,7 +276,8 @@ namespace Progress.Open4GL
             foreach (Parameter key in keys)
             {
                 DataColumn col = table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.DataType == key.Type
-                    && !NotKeys.Contains(c.ColumnName, StringComparer.OrdinalIgnoreCase) && matched.All(m => m.Key != c));
+                    && (!NotKeys.Contains(c.ColumnName, StringComparer.OrdinalIgnoreCase) || c.ColumnName == "Company" && table.PrimaryKey.SequenceEqual(new[] { c }))
+                    && matched.All(m => m.Key != c));
                 if (col != null)
                     matched.Add(new KeyValuePair<DataColumn, object>(col, key.Value ?? DBNull.Value));
             }
