@@ -15,7 +15,7 @@ namespace Brironix.Mfg.UI.Searches
     /// The search form: the criteria pane on top (a derived form adds its criteria panels to pnlSearchCrit), the
     /// buttons beside it, the results grid below. Search runs the engine on the criteria, OK returns the rows picked.
     /// </summary>
-    public class EpiSearchBase : Form, INamedSearchForm
+    public class EpiSearchBase : Form, INamedSearchForm, ILaunch
     {
         public EpiUltraGrid ugdSearchResults;
         public Panel pnlSearchCrit;
@@ -105,6 +105,9 @@ namespace Brironix.Mfg.UI.Searches
 
         /// <summary>The session of the form that opened the search (a Brironix.Mfg.Core.Session).</summary>
         public object Session { get; set; }
+
+        /// <summary>The same session for the adapters the form's panels create with the form as their sender.</summary>
+        Brironix.Mfg.Core.Session ILaunch.Session => Session as Brironix.Mfg.Core.Session;
 
         /// <summary>The assembly that asked for the search.</summary>
         public string AppCalledFrom { get; set; } = "";
