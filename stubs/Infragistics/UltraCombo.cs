@@ -1,5 +1,6 @@
 // Stand-in for the Infragistics UltraCombo (see the README): a ComboBox that lists the rows of its DataSource,
 // shows DisplayMember and returns the ValueMember of the chosen row as Value.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -21,6 +22,25 @@ namespace Infragistics.Win.UltraWinGrid
         {
             DisplayLayout = new UltraGridLayout(null);
             base.DropDownStyle = ComboBoxStyle.DropDown;
+        }
+
+        /// <summary>Rows given to the combo are listed with none chosen, until the user or the code chooses one.</summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            SelectedIndex = -1;
+        }
+
+        protected override void OnDisplayMemberChanged(EventArgs e)
+        {
+            base.OnDisplayMemberChanged(e);
+            SelectedIndex = -1;
+        }
+
+        protected override void OnValueMemberChanged(EventArgs e)
+        {
+            base.OnValueMemberChanged(e);
+            SelectedIndex = -1;
         }
 
         public UltraGridLayout DisplayLayout { get; }
