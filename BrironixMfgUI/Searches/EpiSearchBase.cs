@@ -115,7 +115,13 @@ namespace Brironix.Mfg.UI.Searches
             SetFormSize();
             if (origFormHeight == 0)
                 origFormHeight = Height;
+            // A form sized for its criteria alone grows so that the results grid below them shows rows.
+            PerformLayout();
+            if (pnlSearchGrid.Height < MinGridHeight)
+                Height += MinGridHeight - pnlSearchGrid.Height;
         }
+
+        private const int MinGridHeight = 150;
 
         /// <summary>Searches on the criteria and shows what was found; one row with AutoSelect is picked at once.</summary>
         protected virtual void OnClickSearch()
