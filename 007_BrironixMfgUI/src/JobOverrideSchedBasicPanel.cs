@@ -135,7 +135,7 @@ namespace Brironix.Mfg.UI
   				if (where != "")
  					where += " AND ";
 
- 				where += string.Format("{0} >= '{1}'", "ReqDueDate", FormFunctions.GetDateString(System.Convert.ToDateTime(datFrom.Value)));
+ 				where += string.Format("{0} >= '{1}'", "ReqDueDate", FormFunctions.FormFunctions.GetDateString(System.Convert.ToDateTime(datFrom.Value)));
  			}
 
  			if (datTill.Value != null)
@@ -143,7 +143,7 @@ namespace Brironix.Mfg.UI
   				if (where != "")
  					where += " AND ";
 
- 				where += string.Format("{0} <= '{1}'", "ReqDueDate", FormFunctions.GetDateString(System.Convert.ToDateTime(datTill.Value))); 
+ 				where += string.Format("{0} <= '{1}'", "ReqDueDate", FormFunctions.FormFunctions.GetDateString(System.Convert.ToDateTime(datTill.Value))); 
  			}
   			
               #endregion

@@ -18,7 +18,7 @@ namespace Brironix.Mfg.UI {
                     this.Load -= new System.EventHandler(this.OpenSubcontractOperationsBasicPanel_Load);
                 }
                 catch {
-                    Brironix.Mfg.UI.FrameWork.EpiMessageBox.Show(Brironix.Mfg.UI.FrameWork.EpiString.GetString("EventDeregError") + this.Name);
+                    Brironix.Mfg.UI.EpiMessageBox.Show(Brironix.Mfg.UI.FrameWork.EpiString.GetString("EventDeregError") + this.Name);
                 }
                 if (components != null) components.Dispose();
             }

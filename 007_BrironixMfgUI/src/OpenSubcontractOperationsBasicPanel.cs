@@ -6,7 +6,7 @@ using Brironix.Mfg.UI.FrameWork;
 
 namespace Brironix.Mfg.UI {
     public partial class OpenSubcontractOperationsBasicPanel : EpiBasePanel, IEpiSearchPanel {
-        public bool isListDataSetPanel { get { return isListDS; } } private bool isListDS = true;
+        public bool isListDataSetPanel { get { return isListDS; } } private bool isListDS = false;
 
         internal DataTable SortByColumns = new DataTable();
 

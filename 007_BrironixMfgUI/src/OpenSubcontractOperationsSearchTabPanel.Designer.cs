@@ -7,7 +7,7 @@ namespace Brironix.Mfg.UI
     {
         public global::Brironix.Mfg.UI.FrameWork.EpiTabControl epiTabControl1;
         private global::Brironix.Mfg.UI.FrameWork.EpiTabPage etpBasic;
-        public global::Brironix.Mfg.UI.App.JobEntry.OpenSubcontractOperationsBasicPanel subContractOperationsBasicPanel1;        
+        public global::Brironix.Mfg.UI.OpenSubcontractOperationsBasicPanel subContractOperationsBasicPanel1;        
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace Brironix.Mfg.UI
             global::Infragistics.Win.UltraWinTabControl.UltraTab ultraTab1 = new global::Infragistics.Win.UltraWinTabControl.UltraTab();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OpenSubcontractOperationsSearchTabPanel));
             this.etpBasic = new global::Brironix.Mfg.UI.FrameWork.EpiTabPage();
-            this.subContractOperationsBasicPanel1 = new global::Brironix.Mfg.UI.App.JobEntry.OpenSubcontractOperationsBasicPanel();
+            this.subContractOperationsBasicPanel1 = new global::Brironix.Mfg.UI.OpenSubcontractOperationsBasicPanel();
             this.epiTabControl1 = new global::Brironix.Mfg.UI.FrameWork.EpiTabControl();
             this.etpBasic.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.epiTabControl1)).BeginInit();

@@ -3075,7 +3075,7 @@ jobNum)
 	/// <summary>
 	/// Like GetByID but also checks the job type. A business error shows a message and returns
 	/// false, and sets JobTypeError when the first message comes from validateJobNumJobType. Any
-	/// other error is rethrown. When the pre-call hook vetoes, this still returns true.
+	/// other error is rethrown. When the pre-call hook vetoes, this returns false.
 	/// </summary>
 	public bool GetByIdandJobType(String jobNum, String jobType)
 	{
@@ -3093,6 +3093,8 @@ jobNum)
 				if (resetList) ResetList(ResetListMode.Edit, jobEntryData.Tables[0].Rows[0]);
 				OnAfterAdapterMethod("GetByIdandJobType");
 			}
+			else
+				result = false;
 		}
 		catch (Brironix.Mfg.Common.BusinessObjectException ex1)
 		{

@@ -86,13 +86,13 @@ namespace Brironix.Mfg.UI.Searches
 			}
 			else
 			{
-				// In dataset mode the grid binds to the JobOper table, but the auto-select test
-				// below counts rows in Tables[0], which may be a different table.
+				// In dataset mode the grid binds to the JobOper table, and the auto-select test
+				// counts the operations it shows.
 				this.ugdSearchResults.DataSource = this.ds.JobOper;
 				this.oSearchEngine.SearchIt(oSearchOptions, ds);
 
 				// check for AutoSelect condition here
-				if (ds.Tables[0].Rows.Count == 1 && (this.oSearchOptions.NamedSearch.AutoSelect))
+				if (ds.JobOper.Rows.Count == 1 && (this.oSearchOptions.NamedSearch.AutoSelect))
 				{
 					OnClickSelect();
 					OnClickOk();
@@ -113,8 +113,7 @@ namespace Brironix.Mfg.UI.Searches
             if (this.openOperationsSearchTabPanel1.epiTabControl1.SelectedIndex == 0)
             {
                
-                 // Throws if SortByColumn names no column in band 0, for example when the list
-                 // dataset's schema lacks it.
+                 // Throws if SortByColumn names no column in band 0.
                  ugdSearchResults.DisplayLayout.Bands[0].Columns[this.oSearchOptions.SortByColumn].Header.VisiblePosition = 0;
                  //default sorting by the sort-by column
                  ugdSearchResults.DisplayLayout.Bands[0].Columns[this.oSearchOptions.SortByColumn].SortIndicator = SortIndicator.Ascending;
