@@ -1,5 +1,6 @@
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Brironix.Mfg.Core;
 using Brironix.Mfg.UI.FrameWork;
@@ -45,7 +46,8 @@ namespace Brironix.Client
             if (adapter.InvokeSearch(new SearchOptions { DataSetMode = item.DataSetMode }) != DialogResult.OK)
                 return;
             DataSet picked = adapter.GetCurrentDataSet(item.DataSetMode);
-            results.DataSource = picked.Tables.Count > 0 ? picked.Tables[0] : null;
+            // The first table holding rows: a search of child rows (operations of jobs) picks no parent rows.
+            results.DataSource = picked.Tables.Cast<DataTable>().FirstOrDefault(t => t.Rows.Count > 0);
             Text = "Brironix - " + Session.CompanyID + " - " + item.Caption;
         }
     }

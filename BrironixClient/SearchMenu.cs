@@ -27,6 +27,11 @@ namespace Brironix.Client
         public static readonly SearchItem[] Items =
         {
             new SearchItem("Credit card types", sender => new CreditCardTypeAdapter(sender), DataSetMode.RowsDataSet),
+            new SearchItem("Jobs", sender => new JobEntryAdapter(sender), DataSetMode.RowsDataSet),
+            new SearchItem("Jobs to close", sender => new JobEntryAdapter(sender) { SearchForm = new JobClosingSearchForm() }, DataSetMode.RowsDataSet),
+            new SearchItem("Maintenance jobs", sender => new JobEntryAdapter(sender) { SearchForm = new MaintJobSearchForm() }, DataSetMode.RowsDataSet),
+            new SearchItem("Job schedule overrides", sender => new JobEntryAdapter(sender) { SearchForm = new JobOverrideSchedSearchForm() }, DataSetMode.RowsDataSet),
+            new SearchItem("Open subcontract operations", sender => new JobEntryAdapter(sender) { SearchForm = new OpenSubcontractOperationsSearchForm() }, DataSetMode.DataDataSet),
         };
     }
 }
