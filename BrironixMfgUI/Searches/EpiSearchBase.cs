@@ -194,11 +194,13 @@ namespace Brironix.Mfg.UI.Searches
         }
 
         /// <summary>
-        /// Leaves the criteria pane in place: it is an ordinary pane here, not one that can slide away, and the
-        /// results grid is sized beside it already.
+        /// Leaves the criteria pane in place (it is an ordinary pane here, not one that can slide away); a form sized
+        /// for the pane alone grows so that the results grid below it gets room.
         /// </summary>
         public void unpinCriteriaPanel()
         {
+            if (pnlSearchGrid.Height < 200)
+                Height += 200 - pnlSearchGrid.Height;
         }
 
         public void ClearEpiSearchColumns()
