@@ -27,6 +27,7 @@ namespace Brironix.Client
         public static readonly SearchItem[] Items =
         {
             new SearchItem("Credit card types", sender => new CreditCardTypeAdapter(sender), DataSetMode.RowsDataSet),
+            new SearchItem("Part bins", sender => new PartBinSearchAdapter(sender), DataSetMode.RowsDataSet),
         };
     }
 }

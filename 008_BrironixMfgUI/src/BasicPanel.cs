@@ -43,7 +43,7 @@ namespace Brironix.Mfg.UI {
       // The all-bins flag is always appended, even with an empty prompt, giving "
       // DisplayAllBins=False" alone when nothing is typed.
       if (theComp.Length > 0)
-        theComp += " DisplayAllBins=" + chkAllBins.Checked.ToString();
+        theComp += " AND DisplayAllBins=" + chkAllBins.Checked.ToString();
       else
         theComp =" DisplayAllBins=" + chkAllBins.Checked.ToString();
 

@@ -1313,10 +1313,9 @@ namespace Brironix.Mfg.UI.Adapters
 			if (m.Success)
 			{
 				WCBoolParameter = m.ToString();
-				// Convert.ToBoolean accepts only "true" or "false" in any case; a value of 1 or 0
-				// matches the pattern but throws a FormatException here, which GetList catches and
-				// shows.
-				returnBool = Convert.ToBoolean(WCBoolParameter.Substring(WCBoolParameter.IndexOf('=')+1).Trim());
+				// The pattern admits true, false, 1 or 0, in any case.
+				string value = WCBoolParameter.Substring(WCBoolParameter.IndexOf('=')+1).Trim();
+				returnBool = value == "1" || value.Equals("true", StringComparison.OrdinalIgnoreCase);
 			}
 			return returnBool;
 		}

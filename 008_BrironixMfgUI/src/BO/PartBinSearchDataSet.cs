@@ -9,7 +9,7 @@ namespace Brironix.Mfg.BO
         public PartBinSearchDataSet() : base("PartBinSearchDataSet")
         {
             DataSetSchema.AddTable(this, "PartBinSearch",
-                "Company:s PartNum:s Plant:s WhseCode:s BinNum:s LotNumber:s DimCode:s QtyOnHand:m PartDesc:s PlantName:s " +
+                "Company:s PartNum:s WhseCode:s LotNumber:s DimCode:s BinNum:s Plant:s QtyOnHand:m PartDesc:s PlantName:s " +
                 "WhseCodeDesc:s BinDesc:s LotNumberDesc:s DimCodeDesc:s NonNettable:b RowIdent:s RowMod:s DBRowIdent:r",
                 "Company", "PartNum", "WhseCode", "BinNum", "LotNumber", "DimCode");
         }

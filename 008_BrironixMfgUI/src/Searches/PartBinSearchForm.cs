@@ -76,6 +76,7 @@ namespace Brironix.Mfg.UI.Searches
                 //Clear out the proposed values.
                 bgDimCode = String.Empty;
                 bgDisplayAllBins = false;
+                base.OnClosing(e);
             }
 
 

@@ -160,6 +160,8 @@ namespace Brironix.Mfg.UI.Adapters.Controls
                                                     sgDimCode.Replace("'", "''"),
                                                     sgLotNum.Replace("'", "''"),
                                                     bgIsNettable.ToString());
+                // SetParams armed the retriever with the previous filter; arm it with this one.
+                this.Retriever.SetUpForRetriveOnDemand(this.SequencerParams);
             }
 
             else

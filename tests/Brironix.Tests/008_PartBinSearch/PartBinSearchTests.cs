@@ -1,0 +1,159 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Brironix.Mfg.UI.Adapters;
+using Brironix.Mfg.UI.Adapters.Controls;
+using Brironix.Mfg.UI.FrameWork;
+using Brironix.Mfg.UI.Searches;
+using Brironix.Tests.UIFramework;
+using Xunit;
+
+namespace Brironix.Tests.PartBinSearchPart
+{
+    [Collection("UI")]
+    public class PartBinSearchTests
+    {
+        /// <summary>The launcher of a session on the bins Brironix.exe starts from (its AppServerData.xml, only read here).</summary>
+        private static Launcher Bins() =>
+            new Launcher(TestSession.Open("EPIC06", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppServerData.xml")));
+
+        private static string[] BinNums(DataSet ds) => ds.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["BinNum"]).ToArray();
+
+        [Fact]
+        public void PickABinInTheSearchDialog()
+        {
+            PartBinSearchAdapter adapter = null;
+            DialogResult result = DialogResult.None;
+            string title = null, tab = null;
+            string[] found = null;
+            bool closingRan = false;
+            Ui.Run(() =>
+            {
+                adapter = new PartBinSearchAdapter(Bins()) { DimCode = "EA", DisplayAllBins = true };
+                Ui.OnOpen<PartBinSearchForm>(form =>
+                {
+                    title = form.Text;
+                    tab = form.Controls.Find("etpBasic", true).Single().Text;
+                    form.btnSearch.PerformClick();
+                    found = form.ugdSearchResults.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => (string)r.Cells["BinNum"].Value).ToArray();
+                    form.Closing += (s, e) => closingRan = true;
+                    form.ugdSearchResults.Rows[1].Activate();
+                    form.btnAdd.PerformClick();
+                });
+                SearchOptions opts = new SearchOptions { DataSetMode = DataSetMode.RowsDataSet, PreLoadSearchFilter = "PartNum = 'P100'" };
+                result = adapter.InvokeSearch(opts);
+            });
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(("Warehouse Bin Search", "Basic"), (title, tab));
+            Assert.Equal(new[] { "A-01", "A-02", "E-01" }, found);
+            Assert.True(closingRan);
+            Assert.Equal(new[] { "A-02" }, BinNums(adapter.PartBinSearchList));
+        }
+
+        [Fact]
+        public void PickABinInAModelessSearch()
+        {
+            SearchResults picked = null;
+            PartBinSearchAdapter adapter = null;
+            Ui.Run(() =>
+            {
+                adapter = new PartBinSearchAdapter(Bins());
+                adapter.ShowSearch(new SearchOptions { DataSetMode = DataSetMode.RowsDataSet }, results => picked = results);
+                // Set once the form is open: under Mono a timer started on a thread with no window yet never ticks.
+                Ui.OnOpen<PartBinSearchForm>(form =>
+                {
+                    form.Controls.Find("txtStartWith1", true).Single().Text = "E-01";
+                    form.btnSearch.PerformClick();
+                    form.btnAdd.PerformClick();
+                });
+                while (picked == null)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+            });
+            Assert.Equal(DialogResult.OK, picked.DialogResult);
+            Assert.Equal(new[] { "E-01" }, BinNums(picked.Results));
+            Assert.Equal(new[] { "E-01" }, BinNums(adapter.PartBinSearchList));
+        }
+
+        [Fact]
+        public void LookUpAndValidateABinWithoutAWindow()
+        {
+            DataTable lines = new DataTable();
+            foreach (string column in new[] { "PartNum", "WhseCode", "LotNum", "UOM", "BinNum", "BinDesc" })
+                lines.Columns.Add(column);
+            lines.Rows.Add("P100", "MAIN", "", "EA", "", "");
+            DataRowView line = lines.DefaultView[0];
+            // On the UI thread, so that an error box would end the test instead of hanging it.
+            Ui.Run(() =>
+            {
+                Assert.Equal("A-02", PartBinSearchLookup.Lookup(Bins(), line, "PartNum", "WhseCode", "LotNum", "UOM", "A-02", "BinNum", false, "BinDesc"));
+                Assert.Equal("Aisle A, shelf 2", line["BinDesc"]);
+                Assert.Equal(4m, PartBinSearchLookup.RetrieveDataRow(Bins(), "P200", "MAIN", "LOT8", "M", "Q-01")["QtyOnHand"]);
+                Assert.Null(PartBinSearchLookup.RetrieveDataRow(Bins(), "P200", "MAIN", "LOT8", "M", "A-01"));
+            });
+        }
+
+        [Fact]
+        public void TheAdapterPassesTheBinAndPartQuestionsToTheServer()
+        {
+            Ui.Run(() =>
+            {
+                PartBinSearchAdapter adapter = new PartBinSearchAdapter(Bins());
+                Assert.True(adapter.BOConnect());
+                Assert.Equal("", adapter.CheckBin("MAIN", "A-01", out _));
+                Assert.NotNull(adapter.GetBinContents("MAIN", "A-01"));
+                Assert.Equal(new[] { "A-01", "A-02" }, BinNums(adapter.GetFullBinSearch("P100", "MAIN")));
+                Assert.NotNull(adapter.GetPartBinByLot("P200", "LOT7"));
+                Assert.Equal(new[] { "Q-01" }, BinNums(adapter.GetSpecificBinSearch("P200", "MAIN", "LOT8", "M", true, "Q-01")));
+                string partNum = "P100";
+                Assert.True(adapter.GetPartXRefInfo(ref partNum, "", "", out string serialWarning, out string question, out bool multipleMatch));
+                Assert.Equal(("P100", "", "", false), (partNum, serialWarning, question, multipleMatch));
+                Assert.True(adapter.FindPart("P100", out _, out _, out _));
+            });
+        }
+
+        [Fact]
+        public void TheComboListsTheBinsOfItsRowAndReturnsTheOnePicked()
+        {
+            string[] shown = null;
+            object picked = null;
+            Ui.Run(() =>
+            {
+                DataTable lines = new DataTable();
+                foreach (string column in new[] { "PartNum", "Plant", "WhseCode", "UOM" })
+                    lines.Columns.Add(column);
+                lines.Rows.Add("P100", "MfgSys", "MAIN", "EA");
+                Form form = new Form();
+                PartBinCombo combo = new PartBinCombo
+                {
+                    Sender = Bins(), EpiDV = new EpiDataView(lines.DefaultView) { Row = 0 },
+                    PartNumColumnName = "PartNum", PlantColumnName = "Plant", WhseCodeColumnName = "WhseCode", DimCodeColumnName = "UOM",
+                };
+                form.Controls.Add(combo);
+                form.Show();
+                combo.DroppedDown = true;
+                Application.DoEvents();
+                combo.DroppedDown = false;
+                shown = combo.Items.Cast<DataRowView>().Select(r => (string)r["BinNum"]).ToArray();
+                combo.SelectedIndex = 1;
+                picked = combo.Value;
+                form.Close();
+            });
+            Assert.Equal(new[] { "A-01", "A-02" }, shown);
+            Assert.Equal("A-02", picked);
+        }
+
+        [Fact]
+        public void AWhereClauseMayAskForAllBinsWithOneOrZero()
+        {
+            object found = null;
+            Ui.Run(() => found = ProcessCaller.PerformSearch(Bins(), "PartBinSearchAdapter", "PartNum = 'P200' AND displayAllBins = 0"), 20);
+            Assert.Equal(new[] { "A-01", "Q-01" }, BinNums((DataSet)found));
+        }
+    }
+}
