@@ -28,6 +28,7 @@ namespace Brironix.Client
         {
             new SearchItem("ECO revisions", sender => new ECORevSearchAdapter(sender) { SearchForm = new ECORevSearchForm() }, DataSetMode.RowsDataSet),
             new SearchItem("Credit card types", sender => new CreditCardTypeAdapter(sender), DataSetMode.RowsDataSet),
+            new SearchItem("Part bins", sender => new PartBinSearchAdapter(sender), DataSetMode.RowsDataSet),
             new SearchItem("Jobs", sender => new JobEntryAdapter(sender), DataSetMode.RowsDataSet),
             new SearchItem("Jobs to close", sender => new JobEntryAdapter(sender) { SearchForm = new JobClosingSearchForm() }, DataSetMode.RowsDataSet),
             new SearchItem("Maintenance jobs", sender => new JobEntryAdapter(sender) { SearchForm = new MaintJobSearchForm() }, DataSetMode.RowsDataSet),
