@@ -118,13 +118,11 @@ namespace Brironix.Mfg.UI.Searches
             SetFormSize();
             if (origFormHeight == 0)
                 origFormHeight = Height;
-            // A form sized for its criteria alone grows so that the results grid below them shows rows.
             PerformLayout();
-            if (pnlSearchGrid.Height < MinGridHeight)
-                Height += MinGridHeight - pnlSearchGrid.Height;
+            unpinCriteriaPanel();
         }
 
-        private const int MinGridHeight = 150;
+        private const int MinGridHeight = 200;
 
         /// <summary>Searches on the criteria and shows what was found; one row with AutoSelect is picked at once.</summary>
         protected virtual void OnClickSearch()
@@ -208,8 +206,8 @@ namespace Brironix.Mfg.UI.Searches
         /// </summary>
         public void unpinCriteriaPanel()
         {
-            if (pnlSearchGrid.Height < 200)
-                Height += 200 - pnlSearchGrid.Height;
+            if (pnlSearchGrid.Height < MinGridHeight)
+                Height += MinGridHeight - pnlSearchGrid.Height;
         }
 
         public void ClearEpiSearchColumns()
