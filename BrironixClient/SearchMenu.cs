@@ -27,14 +27,14 @@ namespace Brironix.Client
         public static readonly SearchItem[] Items =
         {
             new SearchItem("ECO revisions", sender => new ECORevSearchAdapter(sender) { SearchForm = new ECORevSearchForm() }, DataSetMode.RowsDataSet),
+            new SearchItem("UD10", sender => new UD10Adapter(sender), DataSetMode.RowsDataSet),
             new SearchItem("Credit card types", sender => new CreditCardTypeAdapter(sender), DataSetMode.RowsDataSet),
-            new SearchItem("Part bins", sender => new PartBinSearchAdapter(sender), DataSetMode.RowsDataSet),
             new SearchItem("Jobs", sender => new JobEntryAdapter(sender), DataSetMode.RowsDataSet),
             new SearchItem("Jobs to close", sender => new JobEntryAdapter(sender) { SearchForm = new JobClosingSearchForm() }, DataSetMode.RowsDataSet),
             new SearchItem("Maintenance jobs", sender => new JobEntryAdapter(sender) { SearchForm = new MaintJobSearchForm() }, DataSetMode.RowsDataSet),
             new SearchItem("Job schedule overrides", sender => new JobEntryAdapter(sender) { SearchForm = new JobOverrideSchedSearchForm() }, DataSetMode.RowsDataSet),
             new SearchItem("Open subcontract operations", sender => new JobEntryAdapter(sender) { SearchForm = new OpenSubcontractOperationsSearchForm() }, DataSetMode.DataDataSet),
-            new SearchItem("UD10", sender => new UD10Adapter(sender), DataSetMode.RowsDataSet),
+            new SearchItem("Part bins", sender => new PartBinSearchAdapter(sender), DataSetMode.RowsDataSet),
         };
     }
 }

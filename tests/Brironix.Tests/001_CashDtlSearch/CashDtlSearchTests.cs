@@ -15,7 +15,7 @@ namespace Brironix.Tests.CashDtlSearchPart
         {
             var ds = new CashDtlSearchDataSet();
             bo.GetNewCashDtl(ds, groupID, headNum, invoiceNum);
-            CashDtlSearchDataSet.CashDtlRow row = ds.CashDtl.FindByCompanyGroupIDHeadNumInvoiceNumInvoiceRef("EPIC06", groupID, headNum, invoiceNum, 0);
+            CashDtlSearchDataSet.CashDtlRow row = ds.CashDtl.FindByCompanyGroupIDHeadNumInvoiceNumInvoiceRef("BRX01", groupID, headNum, invoiceNum, 0);
             row.TranAmt = tranAmt;
             bo.Update(ds);
             return row;
@@ -29,7 +29,7 @@ namespace Brironix.Tests.CashDtlSearchPart
             ds.CashDtl.CashDtlRowChanged += (sender, e) => actions.Add(e.Action);
             bo.GetNewCashDtl(ds, "G1", 7, 1001);
             CashDtlSearchDataSet.CashDtlRow row = ds.CashDtl[0];
-            Assert.Equal(new object[] { "EPIC06", "G1", 7, 1001, "A" }, new object[] { row.Company, row.GroupID, row.HeadNum, row.InvoiceNum, row.RowMod });
+            Assert.Equal(new object[] { "BRX01", "G1", 7, 1001, "A" }, new object[] { row.Company, row.GroupID, row.HeadNum, row.InvoiceNum, row.RowMod });
             Assert.True(row.IsTranDateNull());
             row.Comment = "first payment";
             row.TranAmt = 250m;
@@ -67,7 +67,7 @@ namespace Brironix.Tests.CashDtlSearchPart
             foreach (int invoiceNum in new[] { 21, 22 })
             {
                 UpdExtCashDtlSearchDataSet.CashDtlRow row = ds.CashDtl.NewCashDtlRow();
-                row.Company = "EPIC06";
+                row.Company = "BRX01";
                 row.GroupID = "G3";
                 row.HeadNum = 2;
                 row.InvoiceNum = invoiceNum;
@@ -81,8 +81,8 @@ namespace Brironix.Tests.CashDtlSearchPart
             BOUpdErrorDataSet errors = bo.UpdateExt(ds, true, false, out bool errorsOccurred);
             Assert.False(errorsOccurred);
             Assert.Empty(errors.Tables["BOUpdError"].Rows);
-            Assert.Equal("", ds.CashDtl.FindByCompanyGroupIDHeadNumInvoiceNumInvoiceRef("EPIC06", "G3", 2, 22, 0).RowMod);
-            Assert.Null(ds.CashDtl.FindByCompanyGroupIDHeadNumInvoiceNumInvoiceRef("EPIC06", "G3", 2, 23, 0));
+            Assert.Equal("", ds.CashDtl.FindByCompanyGroupIDHeadNumInvoiceNumInvoiceRef("BRX01", "G3", 2, 22, 0).RowMod);
+            Assert.Null(ds.CashDtl.FindByCompanyGroupIDHeadNumInvoiceNumInvoiceRef("BRX01", "G3", 2, 23, 0));
             Assert.Equal(22m, bo.GetByID("G3", 2, 22, 0).CashDtl[0].TranAmt);
         }
 

@@ -34,7 +34,7 @@ namespace Brironix.Tests.APChkGrpPart
 
             bo.GetNewAPChkGrp(ds);
             APChkGrpDataSet.APChkGrpRow group = ds.APChkGrp[0];
-            Assert.Equal("EPIC06", group.Company);
+            Assert.Equal("BRX01", group.Company);
             Assert.Equal("A", group.RowMod);
             group.GroupID = "G1";
             group.CheckDate = new DateTime(2024, 5, 31);
@@ -60,8 +60,8 @@ namespace Brironix.Tests.APChkGrpPart
             CreateGroup(bo, "G2");
 
             APChkGrpDataSet byID = bo.GetByID("G2");
-            Assert.NotNull(byID.APChkGrp.FindByCompanyGroupID("EPIC06", "G2"));
-            Assert.Equal("G2", byID.APChkGrpAttch.FindByCompanyGroupIDDrawingSeq("EPIC06", "G2", 0).APChkGrpRowParent.GroupID);
+            Assert.NotNull(byID.APChkGrp.FindByCompanyGroupID("BRX01", "G2"));
+            Assert.Equal("G2", byID.APChkGrpAttch.FindByCompanyGroupIDDrawingSeq("BRX01", "G2", 0).APChkGrpRowParent.GroupID);
 
             APChkGrpListDataSet list = bo.GetList("GroupID BEGINS 'G' BY GroupID DESC", 1, 1, out bool morePages);
             Assert.True(morePages);
@@ -70,7 +70,7 @@ namespace Brironix.Tests.APChkGrpPart
             Assert.Equal("G2", listed.GroupID);
             var changed = new List<DataRowAction>();
             list.APChkGrpList.APChkGrpListRowChanged += (s, e) => changed.Add(e.Action);
-            listed.ActiveUserID = "manager";
+            listed.ActiveUserID = "planner";
             Assert.Equal(DataRowAction.Change, Assert.Single(changed));
 
             APChkGrpDataSet rows = bo.GetRows("GroupID = 'G1'", "", 0, 0, out morePages);
@@ -113,7 +113,7 @@ namespace Brironix.Tests.APChkGrpPart
             var bo = NewBO();
             var ds = new UpdExtAPChkGrpDataSet();
             UpdExtAPChkGrpDataSet.APChkGrpRow group = ds.APChkGrp.NewAPChkGrpRow();
-            group.Company = "EPIC06";
+            group.Company = "BRX01";
             group.GroupID = "G9";
             group.BankAcctID = "B1";
             group.CurrencyCode = "USD";
@@ -121,7 +121,7 @@ namespace Brironix.Tests.APChkGrpPart
             group.RowMod = "A";
             ds.APChkGrp.AddAPChkGrpRow(group);
             UpdExtAPChkGrpDataSet.APChkGrpAttchRow attachment = ds.APChkGrpAttch.NewAPChkGrpAttchRow();
-            attachment.Company = "EPIC06";
+            attachment.Company = "BRX01";
             attachment.GroupID = "G9";
             attachment.DrawingSeq = 1;
             attachment.RowMod = "A";

@@ -125,7 +125,7 @@ namespace Brironix.Tests.ECORevSearchPart
             adapter.ResetListWithRowChanges = true;
             Assert.True(adapter.GetNewECORev("G1", "P100", "A"));
             DataRow row = adapter.ECORevSearchData.ECORev.Rows[0];
-            Assert.Equal(new object[] { "EPIC06", "G1", "P100", "A" }, new[] { "Company", "GroupID", "PartNum", "RevisionNum" }.Select(c => row[c]));
+            Assert.Equal(new object[] { "BRX01", "G1", "P100", "A" }, new[] { "Company", "GroupID", "PartNum", "RevisionNum" }.Select(c => row[c]));
             row["PartDescription"] = "Bracket, steel";
             Assert.True(adapter.Update());
             Assert.Equal(new[] { "P100/A" }, Revisions(adapter.ECORevSearchList));

@@ -15,12 +15,12 @@ namespace Brironix.Tests.JobEntryPart
 {
     /// <summary>
     /// The adapters the job search panel reaches only by name, with the panel's search form as their sender, on the
-    /// rows Brironix.exe starts from (company EPIC06 with its check-off labels, projects PRJ100 to PRJ300).
+    /// rows Brironix.exe starts from (company BRX01 with its check-off labels, projects PRJ100 to PRJ300).
     /// </summary>
     [Collection("UI")]
     public class CompanyAndProjectAdapterTests
     {
-        private static EpiSearchBase PanelForm(string company = "EPIC06") =>
+        private static EpiSearchBase PanelForm(string company = "BRX01") =>
             new EpiSearchBase { Session = TestSession.Open(company, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppServerData.xml")) };
 
         /// <summary>What the panel's Load does: CompanyAdapter by reflection, BOConnect, GetCheckOffLabels("Job"), split on '~'.</summary>
@@ -43,7 +43,7 @@ namespace Brironix.Tests.JobEntryPart
             {
                 using (EpiSearchBase form = PanelForm())
                     labels = CheckOffLabels(form);
-                using (EpiSearchBase form = PanelForm("EPIC07"))
+                using (EpiSearchBase form = PanelForm("BRX02"))
                     none = CheckOffLabels(form);
             });
             Assert.Equal(new[] { "Engineering approved", "Material ordered", "Tooling ready", "Quality signed", "Customer notified" }, labels);

@@ -28,11 +28,11 @@ namespace Brironix.Tests.JobEntryPart
     {
         /// <summary>Job 1000's materials, costs and material status, beside Brironix.exe's sample jobs.</summary>
         private const string MoreRows =
-            "<JobMtl><Company>EPIC06</Company><JobNum>1000</JobNum><AssemblySeq>0</AssemblySeq><MtlSeq>10</MtlSeq><PartNum>STEEL-3</PartNum></JobMtl>" +
-            "<JobMtl><Company>EPIC06</Company><JobNum>1000</JobNum><AssemblySeq>0</AssemblySeq><MtlSeq>20</MtlSeq><PartNum>BOLT-8</PartNum></JobMtl>" +
-            "<JobCosts><Company>EPIC06</Company><JobNum>1000</JobNum><AssemblySeq>0</AssemblySeq></JobCosts>" +
-            "<JMtlStatFilters><Company>EPIC06</Company><JobNum>1000</JobNum></JMtlStatFilters>" +
-            "<JMtlStat><Company>EPIC06</Company><JobNum>1000</JobNum><AssemblySeq>0</AssemblySeq><MtlSeq>10</MtlSeq></JMtlStat>";
+            "<JobMtl><Company>BRX01</Company><JobNum>1000</JobNum><AssemblySeq>0</AssemblySeq><MtlSeq>10</MtlSeq><PartNum>STEEL-3</PartNum></JobMtl>" +
+            "<JobMtl><Company>BRX01</Company><JobNum>1000</JobNum><AssemblySeq>0</AssemblySeq><MtlSeq>20</MtlSeq><PartNum>BOLT-8</PartNum></JobMtl>" +
+            "<JobCosts><Company>BRX01</Company><JobNum>1000</JobNum><AssemblySeq>0</AssemblySeq></JobCosts>" +
+            "<JMtlStatFilters><Company>BRX01</Company><JobNum>1000</JobNum></JMtlStatFilters>" +
+            "<JMtlStat><Company>BRX01</Company><JobNum>1000</JobNum><AssemblySeq>0</AssemblySeq><MtlSeq>10</MtlSeq></JMtlStat>";
 
         /// <summary>A session on a copy of Brironix.exe's sample rows (jobs 1000, 1001 and M-2001), with more rows added.</summary>
         internal static Session SessionWithJobs(string moreRows = MoreRows)
@@ -41,7 +41,7 @@ namespace Brironix.Tests.JobEntryPart
             string rows = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppServerData.xml"));
             File.WriteAllText(data, rows.Replace("</AppServerData>", moreRows + "</AppServerData>"));
             AppDomain.CurrentDomain.ProcessExit += (s, e) => File.Delete(data);
-            return TestSession.Open("EPIC06", data);
+            return TestSession.Open("BRX01", data);
         }
 
         private static JobEntryAdapter Adapter(Session session = null) => new JobEntryAdapter(new Launcher(session ?? SessionWithJobs()));
@@ -278,7 +278,7 @@ namespace Brironix.Tests.JobEntryPart
                 {
                     () => JobEntryArgs.LaunchFormMaterial(launcher, "1000", 0, 10, "V1", "P1", true),
                     () => JobEntryArgs.LaunchFormSubcontractOperation(launcher, "1000", 0, 20, "V1", "P1", false),
-                    () => JobEntryArgs.LaunchFormSchedule(launcher, "1000", new DateTime(2024, 5, 20), "EPIC06", "r1", true),
+                    () => JobEntryArgs.LaunchFormSchedule(launcher, "1000", new DateTime(2024, 5, 20), "BRX01", "r1", true),
                     () => CreateJobEntryArgs.LaunchFormPlanningWorkBench(launcher, new EpiDataView(new DataView()), false),
                     () => MaterialRequirementsArgs.LaunchForm(launcher, "1000", "BRKT-100", "Mounting bracket", true),
                     () => JobMtlReqReportArgs.LaunchForm(launcher, "1000", new DateTime(2024, 5, 1), true, false),
@@ -373,7 +373,7 @@ namespace Brironix.Tests.JobEntryPart
             string partNum = "P1";
             bo.CheckPrePartInfo(ds, ref partNum, "", false, "", "", out string msgText, out bool subAvail, out string msgType, out bool multiple);
             Assert.Equal("P1", partNum);
-            bo.CheckToReschedule("EPIC06", "J3", null, 5m, new DateTime(2024, 5, 1), null, true, out string message);
+            bo.CheckToReschedule("BRX01", "J3", null, 5m, new DateTime(2024, 5, 1), null, true, out string message);
             Assert.Equal("", message);
             Assert.Equal(24, bo.InsertOperationOP("", "CUT", 10, "", true, out string opMessage).Tables.Count);
             Assert.Equal("RoleCode", bo.GetProjectRoles().Tables[0].Columns[0].ColumnName);

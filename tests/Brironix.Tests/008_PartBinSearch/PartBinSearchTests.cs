@@ -18,7 +18,7 @@ namespace Brironix.Tests.PartBinSearchPart
     {
         /// <summary>The launcher of a session on the bins Brironix.exe starts from (its AppServerData.xml, only read here).</summary>
         private static Launcher Bins() =>
-            new Launcher(TestSession.Open("EPIC06", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppServerData.xml")));
+            new Launcher(TestSession.Open("BRX01", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppServerData.xml")));
 
         private static string[] BinNums(DataSet ds) => ds.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["BinNum"]).ToArray();
 
@@ -127,7 +127,7 @@ namespace Brironix.Tests.PartBinSearchPart
                 DataTable lines = new DataTable();
                 foreach (string column in new[] { "PartNum", "Plant", "WhseCode", "UOM" })
                     lines.Columns.Add(column);
-                lines.Rows.Add("P100", "MfgSys", "MAIN", "EA");
+                lines.Rows.Add("P100", "MAIN", "MAIN", "EA");
                 Form form = new Form();
                 PartBinCombo combo = new PartBinCombo
                 {

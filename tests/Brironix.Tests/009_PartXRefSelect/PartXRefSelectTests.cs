@@ -20,7 +20,7 @@ namespace Brironix.Tests.PartXRefSelectPart
         {
             string file = TestSession.TempFile();
             File.WriteAllText(file, "<AppServerData>" + rows + "</AppServerData>");
-            return TestSession.Open("EPIC06", file);
+            return TestSession.Open("BRX01", file);
         }
 
         /// <summary>The text a message box shows.</summary>
@@ -31,7 +31,7 @@ namespace Brironix.Tests.PartXRefSelectPart
         public void ListTheCrossReferencePartsOfAPartNumber()
         {
             Session session = SessionWith(string.Concat(new[] { ("P100", "X1"), ("P100", "X2"), ("P200", "X3") }.Select(x =>
-                $"<PartXRefSelect><Company>EPIC06</Company><PartNum>{x.Item1}</PartNum><XRefPartNum>{x.Item2}</XRefPartNum></PartXRefSelect>")));
+                $"<PartXRefSelect><Company>BRX01</Company><PartNum>{x.Item1}</PartNum><XRefPartNum>{x.Item2}</XRefPartNum></PartXRefSelect>")));
             PartXRefSelectAdapter adapter = null;
             bool found = false;
             Ui.Run(() =>

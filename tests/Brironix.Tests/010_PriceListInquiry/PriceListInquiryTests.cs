@@ -17,7 +17,7 @@ namespace Brironix.Tests.PriceListInquiryPart
         private static PriceListInquiryAdapter AdapterWithPrices() =>
             new PriceListInquiryAdapter(new Launcher(PartXRefSelectTests.SessionWith(string.Concat(
                 new[] { ("ADDISON", "P100", "BASE", "10.00"), ("ADDISON", "P100", "PROMO", "9.50"), ("ADDISON", "P200", "BASE", "4.00"), ("DALTON", "P100", "BASE", "11.00") }
-                .Select(x => $"<PriceListInquiry><Company>EPIC06</Company><CustID>{x.Item1}</CustID><PartNum>{x.Item2}</PartNum>"
+                .Select(x => $"<PriceListInquiry><Company>BRX01</Company><CustID>{x.Item1}</CustID><PartNum>{x.Item2}</PartNum>"
                     + $"<UOMCode>EA</UOMCode><ListCode>{x.Item3}</ListCode><UnitPrice>{x.Item4}</UnitPrice></PriceListInquiry>")))));
 
         private static (string, decimal)[] Prices(PriceListInquiryAdapter adapter) =>

@@ -28,7 +28,7 @@ namespace Brironix.Tests.ApplyDebitMemoPart
             var ds = new ApplyDebitMemoDataSet();
             bo.GetNewCheckHed(ds);
             DataRow head = ds.Tables["CheckHed"].Rows[0];
-            Assert.Equal("EPIC06", head["Company"]);
+            Assert.Equal("BRX01", head["Company"]);
             head["HeadNum"] = 7;
             bo.ChangeVendor("V100", ds);
             bo.ChangeHedInvoice("DM-1", ds);

@@ -34,7 +34,7 @@ namespace Brironix.Tests.BankRecPart
             var bo = Open();
             Assert.NotNull(bo.SelectBank("CHK1", out int cashBookNum).Tables["BankRecBankAcct"]);
             BankRecDataSet ds = SavedStatement(bo);
-            Assert.Equal("EPIC06", ds.Tables["CashBHed"].Rows[0]["Company"]);
+            Assert.Equal("BRX01", ds.Tables["CashBHed"].Rows[0]["Company"]);
             Assert.Equal("", ds.Tables["CashBHed"].Rows[0]["RowMod"]);
 
             Assert.NotNull(bo.GetStatement("CHK1", 2024, 7).Tables["CashBHed"]);
@@ -119,7 +119,7 @@ namespace Brironix.Tests.BankRecPart
         private static void Item(DataSet clearing, string table, string key, int value)
         {
             DataRow row = clearing.Tables[table].NewRow();
-            row["Company"] = "EPIC06";
+            row["Company"] = "BRX01";
             row[key] = value;
             clearing.Tables[table].Rows.Add(row);
         }
@@ -157,7 +157,7 @@ namespace Brironix.Tests.BankRecPart
 
             var ext = new UpdExtBankRecDataSet();
             DataRow head = ext.Tables["CashBHed"].NewRow();
-            head["Company"] = "EPIC06";
+            head["Company"] = "BRX01";
             head["CashBookNum"] = 2m;
             head["Description"] = "April";
             ext.Tables["CashBHed"].Rows.Add(head);

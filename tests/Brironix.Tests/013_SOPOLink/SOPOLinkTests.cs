@@ -63,7 +63,7 @@ namespace Brironix.Tests.SOPOLinkPart
             bo.GetNewIMOrderRel(ds, "I", 200, 1, 2);
             bo.GetNewIMOrderMsc(ds, "I", 200, 1, 3);
             DataRow hed = ds.Tables["IMOrderHed"].Rows[0];
-            Assert.Equal("EPIC06", hed["Company"]);
+            Assert.Equal("BRX01", hed["Company"]);
             Assert.Equal("I", hed["IncomingOutgoing"]);
             Assert.Equal(200, hed["OrderNum"]);
             Assert.Equal(2, ds.Tables["IMOrderRel"].Rows[0]["OrderRelNum"]);

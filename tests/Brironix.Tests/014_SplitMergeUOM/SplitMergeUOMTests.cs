@@ -42,10 +42,10 @@ namespace Brironix.Tests.SplitMergeUOMPart
             Assert.Empty(ds.Tables["SMHdr"].Rows);
 
             DataRow hdr = ds.Tables["SMHdr"].NewRow();
-            hdr["Company"] = "EPIC06";
+            hdr["Company"] = "BRX01";
             hdr["PartNum"] = "P1";
             ds.Tables["SMHdr"].Rows.Add(hdr);
-            ds.Tables["SMDtl"].Rows.Add("EPIC06", "P1", "MAIN", "A1", "", 10m, 0m, "EA");
+            ds.Tables["SMDtl"].Rows.Add("BRX01", "P1", "MAIN", "A1", "", 10m, 0m, "EA");
             ds.ExtendedProperties["Screen"] = "SplitMerge";
 
             bo.OnChangeProcType("P1", "Split", ds);
@@ -73,7 +73,7 @@ namespace Brironix.Tests.SplitMergeUOMPart
             Assert.Equal("", message);
 
             var ds = new SplitMergeUOMDataSet();
-            ds.Tables["SMHdr"].Rows.Add("EPIC06", "P1");
+            ds.Tables["SMHdr"].Rows.Add("BRX01", "P1");
             bo.ProcessType("P1", ds);
             Assert.Single(ds.Tables["SMHdr"].Rows);
         }

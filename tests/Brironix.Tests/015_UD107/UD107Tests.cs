@@ -26,7 +26,7 @@ namespace Brironix.Tests.UD107Part
             bo.GetNewUD107(ds, "K1", "K2", "K3", "K4");
             var row = ds.Tables["UD107"].Rows[0];
             Assert.Equal(DataRowState.Added, row.RowState);
-            Assert.Equal(new object[] { "EPIC06", "K1", "K2", "K3", "K4" }, new[] { "Company", "Key1", "Key2", "Key3", "Key4" }.Select(c => row[c]));
+            Assert.Equal(new object[] { "BRX01", "K1", "K2", "K3", "K4" }, new[] { "Company", "Key1", "Key2", "Key3", "Key4" }.Select(c => row[c]));
             row["Character01"] = "first";
             bo.Update(ds);
             Assert.False(ds.HasChanges());
@@ -107,7 +107,7 @@ namespace Brironix.Tests.UD107Part
         private static DataRow NewExtRow(DataTable table, string key1, string rowMod)
         {
             var row = table.NewRow();
-            row["Company"] = "EPIC06";
+            row["Company"] = "BRX01";
             row["Key1"] = key1;
             row["RowMod"] = rowMod;
             return row;

@@ -34,7 +34,7 @@ namespace Brironix.Tests.BomSearchPart
         {
             var bo = new BomSearch(TestSession.Open().ConnectionPool);
             bo.createPartMtlRefDes();
-            Assert.Equal("EPIC06", bo.CallContext.Tables[0].Rows[0]["Company"]);
+            Assert.Equal("BRX01", bo.CallContext.Tables[0].Rows[0]["Company"]);
         }
 
         [Fact]
@@ -98,7 +98,7 @@ namespace Brironix.Tests.BomSearchPart
         public void ThePartRevListIsReadThroughItsTypedTable()
         {
             var sent = new PartRevListDataSet();
-            Add(sent.PartRevList, "AltMethod", "ALT", "Plant", "MfgSys", "CheckBox01", true);
+            Add(sent.PartRevList, "AltMethod", "ALT", "Plant", "MAIN", "CheckBox01", true);
             var list = new PartRevListDataSet();
             int changed = 0;
             list.PartRevList.PartRevListRowChanged += (s, e) => changed++;
@@ -107,7 +107,7 @@ namespace Brironix.Tests.BomSearchPart
             Assert.Equal("ALT", row.AltMethod);
             Assert.True(row.CheckBox01);
             Assert.True(changed > 0);
-            Assert.Equal("MfgSys", ((PartRevListDataSet)list.Copy()).PartRevList[0].Plant);
+            Assert.Equal("MAIN", ((PartRevListDataSet)list.Copy()).PartRevList[0].Plant);
         }
 
         [Fact]
@@ -128,7 +128,7 @@ namespace Brironix.Tests.BomSearchPart
             DataRow row = table.NewRow();
             foreach (DataColumn col in table.Columns.Cast<DataColumn>().Where(c => !c.AllowDBNull))
                 row[col] = col.DataType == typeof(string) ? "" : Activator.CreateInstance(col.DataType);
-            row["Company"] = "EPIC06";
+            row["Company"] = "BRX01";
             row["PartNum"] = "P1";
             row["RevisionNum"] = "A";
             row["AltMethod"] = "";

@@ -28,7 +28,7 @@ namespace Brironix.Tests.CallTypePart
             var ds = new CallTypeDataSet();
             bo.GetNewCallType(ds);
             DataRow row = ds.Tables["CallType"].Rows[0];
-            Assert.Equal("EPIC06", row["Company"]);
+            Assert.Equal("BRX01", row["Company"]);
             Assert.Equal(DataRowState.Added, row.RowState);
             row["CallTypeCode"] = "SERV";
             row["CallTypeDesc"] = "Service";
@@ -63,8 +63,8 @@ namespace Brironix.Tests.CallTypePart
             Create(bo, "SALE", "Sales");
             var ext = new UpdExtCallTypeDataSet();
             ext.Merge(bo.GetRows("", 0, 0, out bool more));
-            ext.Tables["CallType"].Rows.Find(new object[] { "EPIC06", "SERV" })["Inactive"] = true;
-            ext.Tables["CallType"].Rows.Find(new object[] { "EPIC06", "SALE" })["RowMod"] = "D";
+            ext.Tables["CallType"].Rows.Find(new object[] { "BRX01", "SERV" })["Inactive"] = true;
+            ext.Tables["CallType"].Rows.Find(new object[] { "BRX01", "SALE" })["RowMod"] = "D";
             var errors = bo.UpdateExt(ext, true, false, out bool errorsOccurred);
             Assert.False(errorsOccurred);
             Assert.Empty(errors.Tables["BOUpdError"].Rows);

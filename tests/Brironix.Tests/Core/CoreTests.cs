@@ -35,14 +35,14 @@ namespace Brironix.Tests.CorePart
             string file = TestSession.TempFile();
             try
             {
-                var mine = new UD107(TestSession.Open("EPIC06", file).ConnectionPool);
+                var mine = new UD107(TestSession.Open("BRX01", file).ConnectionPool);
                 var ds = new UD107DataSet();
                 mine.GetNewUD107(ds, "SHARED", "", "", "");
                 mine.Update(ds);
 
                 var other = new UD107(TestSession.Open("OTHER", file).ConnectionPool);
                 Assert.Throws<BusinessObjectException>(() => other.GetByID("SHARED", "", "", "", ""));
-                Assert.Equal("EPIC06", mine.GetByID("SHARED", "", "", "", "").Tables["UD107"].Rows[0]["Company"]);
+                Assert.Equal("BRX01", mine.GetByID("SHARED", "", "", "", "").Tables["UD107"].Rows[0]["Company"]);
                 Assert.Equal("OTHER", other.CallContext.Tables[0].Rows[0]["Company"]);
             }
             finally

@@ -132,7 +132,7 @@ namespace Brironix.Tests.UIFramework
             return new NameValueCollection
             {
                 ["AppServerURL"] = "AppServerDC://localhost:9401", ["AppServerData"] = data,
-                ["UserID"] = "manager", ["Company"] = "EPIC06", ["Plant"] = "MfgSys",
+                ["UserID"] = "planner", ["Company"] = "BRX01", ["Plant"] = "MAIN",
             };
         }
 
