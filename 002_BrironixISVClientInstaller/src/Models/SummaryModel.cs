@@ -36,6 +36,16 @@ namespace Brironix.ISV.ClientInstaller.Models
         public string CopyButtonVisivility { get { return String.IsNullOrEmpty(ErrorMessage) ? Resources.VisibilityHidden : Resources.VisibilityVisible; } set { _CopyButtonVisivility = value; } }
         public string CurrentAction { get { return _CurrentAction; } set { _CurrentAction = value; } }
 
+        /// <summary>
+        /// The text of a summary row: the environment's name and status, and the error where there is one.
+        /// </summary>
+        public override string ToString()
+        {
+            return String.IsNullOrEmpty(ErrorMessage)
+                ? String.Format(CultureInfo.InvariantCulture, "{0}: {1}", EnvironmentName, StatusMessage)
+                : String.Format(CultureInfo.InvariantCulture, "{0}: {1}. {2}", EnvironmentName, StatusMessage, ErrorMessage);
+        }
+
         private string getEnvironmentStatusMessage()
         {
             switch (EnvironmentStatus)
