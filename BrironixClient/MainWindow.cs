@@ -43,7 +43,7 @@ namespace Brironix.Client
         private void RunSearch(SearchItem item)
         {
             IEpiAdapter adapter = item.CreateAdapter(this);
-            if (adapter.InvokeSearch(new SearchOptions { DataSetMode = item.DataSetMode }) != DialogResult.OK)
+            if (adapter.InvokeSearch(new SearchOptions { DataSetMode = item.DataSetMode, PrimaryTableName = item.PrimaryTableName, PreLoadSearchFilter = item.PreLoadSearchFilter }) != DialogResult.OK)
                 return;
             DataSet picked = adapter.GetCurrentDataSet(item.DataSetMode);
             // The first table holding rows: a search of child rows (operations of jobs) picks no parent rows.

@@ -53,7 +53,7 @@ namespace Brironix.Mfg.UI.Searches
             ultraDockManager1 = new UltraDockManager();
             ugdSearchResults = new EpiUltraGrid { Dock = DockStyle.Fill, Name = "ugdSearchResults" };
             pnlSearchGrid = new Panel { Dock = DockStyle.Fill, Name = "pnlSearchGrid" };
-            pnlSearchCrit = new Panel { Dock = DockStyle.Fill, Name = "pnlSearchCrit" };
+            pnlSearchCrit = new Panel { Dock = DockStyle.Fill, Name = "pnlSearchCrit", Size = new Size(604, 220) };
             dockableWindow1 = new DockableWindow { Dock = DockStyle.Fill };
             windowDockingArea1 = new WindowDockingArea { Dock = DockStyle.Top, Height = 220 };
             _SearchFormUnpinnedTabAreaLeft = new UnpinnedTabArea { Dock = DockStyle.Left, Width = 0 };

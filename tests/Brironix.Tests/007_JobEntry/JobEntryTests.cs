@@ -64,7 +64,7 @@ namespace Brironix.Tests.JobEntryPart
                 (item: "Jobs to close", startAt: "", combo: "cmbJobFilter", choice: "Complete", column: "JobNum", found: new object[] { "1001" }, picked: (object)"1001"),
                 (item: "Maintenance jobs", startAt: "", combo: null, choice: null, column: "JobNum", found: new object[] { "M-2001" }, picked: (object)"M-2001"),
                 (item: "Job schedule overrides", startAt: "1000", combo: null, choice: null, column: "JobNum", found: new object[] { "1000", "1001", "M-2001" }, picked: (object)"1001"),
-                (item: "Open subcontract operations", startAt: "1000", combo: null, choice: null, column: "OprSeq", found: new object[] { 10, 20 }, picked: (object)20),
+                (item: "Open subcontract operations", startAt: "1000", combo: null, choice: null, column: "OprSeq", found: new object[] { 20 }, picked: (object)20),
             };
             var results = new List<(string form, object[] found, object shown)>();
             Ui.Run(() =>

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data;
 using System.IO;
@@ -161,6 +162,32 @@ namespace Brironix.Tests.UIFramework
             File.Delete(data);
             Assert.True(visible);
             Assert.Equal(new[] { "MC" }, shown);
+        }
+
+        [Fact]
+        public void EverySearchOfTheMenuShowsItsButtonsInsideItsCriteriaPane()
+        {
+            NameValueCollection settings = ProgramSettings(out string data);
+            var outside = new List<string>();
+            Ui.Run(() =>
+            {
+                MainWindow window = new MainWindow(Program.OpenSession(settings));
+                window.Show();
+                foreach (ToolStripItem item in ((ToolStripMenuItem)window.menu.Items[0]).DropDownItems)
+                {
+                    Ui.OnOpen<EpiSearchBase>(form =>
+                    {
+                        outside.AddRange(form.pnlSearchCrit.Controls.OfType<Button>()
+                            .Where(b => b.Visible && !form.pnlSearchCrit.ClientRectangle.Contains(b.Bounds))
+                            .Select(b => item.Text + ": " + b.Name + " at " + b.Bounds));
+                        form.btnCancel.PerformClick();
+                    });
+                    item.PerformClick();
+                }
+                window.Close();
+            });
+            File.Delete(data);
+            Assert.Empty(outside);
         }
     }
 }
