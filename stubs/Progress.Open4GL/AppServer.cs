@@ -65,12 +65,14 @@ namespace Progress.Open4GL
                     Query(io, entry == "GetList", company, inputs, p);
                 else if (entry == "DeleteByID")
                     DeleteByID(bo, company, inputs);
+                else if (entry.EndsWith("Exists"))
+                    Exists(bo, entry.Substring(0, entry.Length - 6), company, inputs, p);
                 else if (entry.StartsWith("Get") && main.FirstOrDefault(outputOnly.Contains) is DataSet found)
                     Lookup(found, company, inputs);
 
                 foreach (Parameter x in p.Slots.Where(x => x != null && x.Mode == ParameterSet.OUTPUT && x.Value == null))
                     x.Value = Default(x.Type);
-                if (p.FunctionType != null)
+                if (p.FunctionType != null && p.FunctionReturnValue == null)
                     p.FunctionReturnValue = Default(p.FunctionType);
             }
         }
@@ -127,8 +129,14 @@ namespace Progress.Open4GL
                     row[col] = Default(col.DataType);
             if (table.Columns.Contains("Company") && company != null)
                 row["Company"] = company;
-            foreach (KeyValuePair<DataColumn, object> key in MatchKeys(table, keys))
+            List<KeyValuePair<DataColumn, object>> matched = MatchKeys(table, keys);
+            foreach (KeyValuePair<DataColumn, object> key in matched)
                 row[key.Key] = key.Value;
+            DataColumn last = table.PrimaryKey.LastOrDefault();
+            if (last?.DataType == typeof(int) && matched.All(k => k.Key != last))
+                row[last] = Candidates(table, table.TableName, company).Concat(table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                    .Where(r => table.PrimaryKey.Where(c => c != last).All(c => WhereClause.CompareValues(r[c.ColumnName], row[c]) == 0))
+                    .Select(r => r.IsNull(last.ColumnName) ? 0 : (int)r[last.ColumnName]).DefaultIfEmpty(0).Max() + 1;
             if (table.Columns.Contains("RowMod"))
                 row["RowMod"] = "A";
             if (table.Columns.Contains("RowIdent") && table.Columns["RowIdent"].DataType == typeof(string))
@@ -215,11 +223,7 @@ namespace Progress.Open4GL
                     more = rows.Count > page * pageSize;
                     rows = rows.Skip((page - 1) * pageSize).Take(pageSize).ToList();
                 }
-                foreach (DataRelation rel in table.ParentRelations)
-                    if (ds.Tables.IndexOf(rel.ParentTable) < i)
-                        rows = rows.Where(r => rel.ParentTable.Rows.Cast<DataRow>().Any(parent =>
-                            rel.ParentColumns.Select((c, k) => WhereClause.CompareValues(parent[c], r[rel.ChildColumns[k].ColumnName]) == 0).All(b => b))).ToList();
-                Import(table, rows);
+                Import(table, OfParents(ds, i, rows));
             }
             ds.AcceptChanges();
             ds.EnforceConstraints = enforce;
@@ -228,9 +232,20 @@ namespace Progress.Open4GL
                 morePages.Value = more;
         }
 
+        /// <summary>The rows that have a parent row in each earlier table of the dataset they are related to.</summary>
+        private static List<DataRow> OfParents(DataSet ds, int i, List<DataRow> rows)
+        {
+            foreach (DataRelation rel in ds.Tables[i].ParentRelations)
+                if (ds.Tables.IndexOf(rel.ParentTable) < i)
+                    rows = rows.Where(r => rel.ParentTable.Rows.Cast<DataRow>().Any(parent =>
+                        rel.ParentColumns.Select((c, k) => WhereClause.CompareValues(parent[c], r[rel.ChildColumns[k].ColumnName]) == 0).All(b => b))).ToList();
+            return rows;
+        }
+
         /// <summary>
         /// Another Get entry point that returns a business dataset: the stored rows of its first table
-        /// whose key columns (same type rule) equal its non-empty string arguments.
+        /// whose key columns (same type rule) equal its non-empty string arguments, and the stored rows
+        /// of the tables after it that belong to those rows through the dataset's relations.
         /// </summary>
         private void Lookup(DataSet ds, string company, List<Parameter> inputs)
         {
@@ -238,7 +253,29 @@ namespace Progress.Open4GL
             List<KeyValuePair<DataColumn, object>> matched = MatchKeys(first, inputs.Where(x => x.Type == typeof(string)).ToList())
                 .Where(k => !string.IsNullOrEmpty(k.Value as string)).ToList();
             Import(first, Candidates(first, first.TableName, company).Where(r => KeysMatch(r, matched)));
+            for (int i = 1; i < ds.Tables.Count; i++)
+                if (ds.Tables[i].ParentRelations.Cast<DataRelation>().Any(rel => ds.Tables.IndexOf(rel.ParentTable) < i))
+                    Import(ds.Tables[i], OfParents(ds, i, Candidates(ds.Tables[i], ds.Tables[i].TableName, company).ToList()));
             ds.AcceptChanges();
+        }
+
+        /// <summary>
+        /// &lt;Table&gt;Exists: whether a stored row of that table of the BO's DataSet matches the key
+        /// arguments (same type rule, over its primary key), in the bool return value or bool output.
+        /// </summary>
+        private void Exists(string bo, string wanted, string company, List<Parameter> keys, ParameterSet p)
+        {
+            Type type = TypedSet(bo + "DataSet");
+            DataTable table = type == null ? null : ((DataSet)Activator.CreateInstance(type)).Tables[wanted];
+            if (table == null)
+                return;
+            List<KeyValuePair<DataColumn, object>> matched = MatchKeys(table, keys, table.PrimaryKey);
+            bool found = Candidates(table, table.TableName, company).Any(r => KeysMatch(r, matched));
+            Parameter output = p.Slots.FirstOrDefault(x => x != null && x.Type == typeof(bool) && x.Mode == ParameterSet.OUTPUT);
+            if (p.FunctionType == typeof(bool))
+                p.FunctionReturnValue = found;
+            else if (output != null)
+                output.Value = found;
         }
 
         private void DeleteByID(string bo, string company, List<Parameter> keys)
@@ -267,15 +304,15 @@ namespace Progress.Open4GL
         }
 
         /// <summary>
-        /// Key arguments match, in order, the first unused columns of the same type in the table;
+        /// Key arguments match, in order, the first unused columns of the same type in the table (or among columns);
         /// Company comes from the call context, except in a table keyed by Company alone (the company's own row).
         /// </summary>
-        private static List<KeyValuePair<DataColumn, object>> MatchKeys(DataTable table, List<Parameter> keys)
+        private static List<KeyValuePair<DataColumn, object>> MatchKeys(DataTable table, List<Parameter> keys, DataColumn[] columns = null)
         {
             List<KeyValuePair<DataColumn, object>> matched = new List<KeyValuePair<DataColumn, object>>();
             foreach (Parameter key in keys)
             {
-                DataColumn col = table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.DataType == key.Type
+                DataColumn col = (columns ?? table.Columns.Cast<DataColumn>()).FirstOrDefault(c => c.DataType == key.Type
                     && (!NotKeys.Contains(c.ColumnName, StringComparer.OrdinalIgnoreCase) || c.ColumnName == "Company" && table.PrimaryKey.SequenceEqual(new[] { c }))
                     && matched.All(m => m.Key != c));
                 if (col != null)

@@ -15,7 +15,7 @@ namespace Brironix.Tests.CashDtlSearchPart
         {
             var ds = new CashDtlSearchDataSet();
             bo.GetNewCashDtl(ds, groupID, headNum, invoiceNum);
-            CashDtlSearchDataSet.CashDtlRow row = ds.CashDtl.FindByCompanyGroupIDHeadNumInvoiceNumInvoiceRef("BRX01", groupID, headNum, invoiceNum, 0);
+            CashDtlSearchDataSet.CashDtlRow row = ds.CashDtl.FindByCompanyGroupIDHeadNumInvoiceNumInvoiceRef("BRX01", groupID, headNum, invoiceNum, 1);
             row.TranAmt = tranAmt;
             bo.Update(ds);
             return row;
@@ -36,7 +36,7 @@ namespace Brironix.Tests.CashDtlSearchPart
             Assert.Equal(new[] { DataRowAction.Add, DataRowAction.Change, DataRowAction.Change }, actions.ToArray());
             bo.Update(ds);
             Assert.Equal(DataRowState.Unchanged, row.RowState);
-            CashDtlSearchDataSet.CashDtlRow back = bo.GetByID("G1", 7, 1001, 0).CashDtl[0];
+            CashDtlSearchDataSet.CashDtlRow back = bo.GetByID("G1", 7, 1001, 1).CashDtl[0];
             Assert.Equal("first payment", back.Comment);
             Assert.Equal(250m, back.TranAmt);
         }
@@ -91,18 +91,18 @@ namespace Brironix.Tests.CashDtlSearchPart
         {
             Add("G4", 3, 31, 5m);
             Add("G4", 3, 32, 6m);
-            bo.DeleteByID("G4", 3, 31, 0);
-            Assert.Throws<BusinessObjectException>(() => bo.GetByID("G4", 3, 31, 0));
-            Assert.Equal(6m, bo.GetByID("G4", 3, 32, 0).CashDtl[0].TranAmt);
+            bo.DeleteByID("G4", 3, 31, 1);
+            Assert.Throws<BusinessObjectException>(() => bo.GetByID("G4", 3, 31, 1));
+            Assert.Equal(6m, bo.GetByID("G4", 3, 32, 1).CashDtl[0].TranAmt);
         }
 
         [Fact]
         public void AnUnknownKeyIsABusinessObjectError()
         {
             Add("G5", 1, 41, 1m);
-            Assert.Equal("Record not found.", Assert.Throws<BusinessObjectException>(() => bo.GetByID("G5", 1, 41, 1)).Message);
+            Assert.Equal("Record not found.", Assert.Throws<BusinessObjectException>(() => bo.GetByID("G5", 1, 41, 2)).Message);
             Assert.Throws<BusinessObjectException>(() => bo.DeleteByID("G5", 1, 42, 0));
-            Assert.Equal(41, bo.GetByID("G5", 1, 41, 0).CashDtl[0].InvoiceNum);
+            Assert.Equal(41, bo.GetByID("G5", 1, 41, 1).CashDtl[0].InvoiceNum);
         }
     }
 }

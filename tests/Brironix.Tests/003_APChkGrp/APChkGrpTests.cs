@@ -61,7 +61,7 @@ namespace Brironix.Tests.APChkGrpPart
 
             APChkGrpDataSet byID = bo.GetByID("G2");
             Assert.NotNull(byID.APChkGrp.FindByCompanyGroupID("BRX01", "G2"));
-            Assert.Equal("G2", byID.APChkGrpAttch.FindByCompanyGroupIDDrawingSeq("BRX01", "G2", 0).APChkGrpRowParent.GroupID);
+            Assert.Equal("G2", byID.APChkGrpAttch.FindByCompanyGroupIDDrawingSeq("BRX01", "G2", 1).APChkGrpRowParent.GroupID);
 
             APChkGrpListDataSet list = bo.GetList("GroupID BEGINS 'G' BY GroupID DESC", 1, 1, out bool morePages);
             Assert.True(morePages);

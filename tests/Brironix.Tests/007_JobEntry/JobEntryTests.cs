@@ -176,6 +176,16 @@ namespace Brironix.Tests.JobEntryPart
         }
 
         [Fact]
+        public void TheTreeOfAJobComesBackWithItsAssemblies()
+        {
+            JobEntryAdapter adapter = Adapter();
+            Ui.Run(() => Assert.True(adapter.GetDatasetForTree("1000", 0, 0, true, "")));
+            DataRow assembly = adapter.JobEntryData.JobAsmbl.Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { 10, 20 }, assembly.GetChildRows("AsmblMtl").Select(r => r["MtlSeq"]));
+            Assert.Equal(new object[] { 10, 20 }, assembly.GetChildRows("AsmblOper").Select(r => r["OprSeq"]));
+        }
+
+        [Fact]
         public void AppendDetailsFromAFileAndGetDetailsForAJob()
         {
             JobEntryAdapter adapter = Adapter();

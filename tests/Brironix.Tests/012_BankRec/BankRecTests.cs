@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using Brironix.Mfg.BO;
 using Brironix.Mfg.Common;
 using Brironix.Mfg.Diagnostics;
@@ -61,6 +62,20 @@ namespace Brironix.Tests.BankRecPart
 
             DataRow head = bo.GetByID(1m).Tables["CashBHed"].Rows[0];
             Assert.Equal(250m, Assert.Single(head.GetChildRows("CashBHedCashBDtl"))["TranAmt"]);
+        }
+
+        [Fact]
+        public void TwoLinesAddedBeforeASaveAreNumberedAfterTheStoredOnes()
+        {
+            var bo = Open();
+            BankRecDataSet ds = SavedStatement(bo);
+            bo.GetNewCashBDtl(ds, 1m);
+            bo.GetNewCashBDtl(ds, 1m);
+            bo.Update(ds);
+            Assert.Equal(new[] { 1, 2 }, bo.GetByID(1m).Tables["CashBDtl"].Rows.Cast<DataRow>().Select(r => (int)r["CashbookLine"]));
+            var next = new BankRecDataSet();
+            bo.GetNewCashBDtl(next, 1m);
+            Assert.Equal(3, next.Tables["CashBDtl"].Rows[0]["CashbookLine"]);
         }
 
         [Fact]

@@ -8,25 +8,39 @@ namespace Brironix.Tests.BomSearchPart
 {
     public class BomSearchTests
     {
+        /// <summary>Revision A of P1 (its default method) with two materials and an operation, and a material of another part.</summary>
+        private const string Rows =
+            "<PartRev><Company>BRX01</Company><PartNum>P1</PartNum><RevisionNum>A</RevisionNum><AltMethod></AltMethod><RevShortDesc>Rev A</RevShortDesc></PartRev>" +
+            "<PartMtl><Company>BRX01</Company><PartNum>P1</PartNum><RevisionNum>A</RevisionNum><AltMethod></AltMethod><MtlSeq>10</MtlSeq><MtlPartNum>M1</MtlPartNum>" + Mtl +
+            "<PartMtl><Company>BRX01</Company><PartNum>P1</PartNum><RevisionNum>A</RevisionNum><AltMethod></AltMethod><MtlSeq>20</MtlSeq><MtlPartNum>M2</MtlPartNum>" + Mtl +
+            "<PartMtl><Company>BRX01</Company><PartNum>P2</PartNum><RevisionNum>A</RevisionNum><AltMethod></AltMethod><MtlSeq>10</MtlSeq><MtlPartNum>M9</MtlPartNum>" + Mtl +
+            "<PartOpr><Company>BRX01</Company><PartNum>P1</PartNum><RevisionNum>A</RevisionNum><AltMethod></AltMethod><OprSeq>10</OprSeq><OpCode>CUT</OpCode>" +
+            "<QtyPer>1</QtyPer><VendorNum>0</VendorNum><RunQty>0</RunQty><AddlSetUpQty>0</AddlSetUpQty><APSSchedulerName></APSSchedulerName><FAQty>0</FAQty><SetupGroup></SetupGroup></PartOpr>";
+
+        /// <summary>The rest of a material row: the columns its table requires.</summary>
+        private const string Mtl = "<QtyPer>1</QtyPer><FixedQty>false</FixedQty><SalvageDescription></SalvageDescription><SalvageQtyPer>0</SalvageQtyPer><APSSchedulerName></APSSchedulerName></PartMtl>";
+
+        private static BomSearch Open() => new BomSearch(Brironix.Tests.JobEntryPart.JobEntryTests.SessionWithJobs(Rows).ConnectionPool);
+
         [Fact]
         public void TheTreeOfAPartRevisionComesBackTyped()
         {
-            var bo = new BomSearch(TestSession.Open().ConnectionPool);
-            var asOf = new DateTime(2024, 5, 1);
-            foreach (BomSearchDataSet tree in new[] {
-                bo.GetDatasetForTree("P1", "A", "", true, null, true), bo.GetDatasetForTree("P1", "A", "ALT", false, asOf, false),
-                bo.GetAllAlternateTrees("P1", "A", true, null, true), bo.GetAllAlternateTrees("P1", "A", false, asOf, false) })
+            var bo = Open();
+            foreach (BomSearchDataSet tree in new[] { bo.GetDatasetForTree("P1", "A", "", true, null, true), bo.GetAllAlternateTrees("P1", "A", true, null, true) })
             {
-                Assert.Equal(11, tree.Tables.Count);
-                Assert.Equal(0, tree.PartRev.Count);
-                Assert.Equal(9, tree.Relations.Count);
+                var rev = (BomSearchDataSet.PartRevRow)Assert.Single(tree.PartRev.Rows);
+                Assert.Equal(new[] { "M1", "M2" }, rev.GetPartMtlRows().Select(m => m.MtlPartNum));
+                Assert.Equal("CUT", rev.GetPartOprRows().Single().OpCode);
+                Assert.Equal(2, tree.PartMtl.Count);
             }
         }
 
         [Fact]
         public void PartRevExistsAsksTheServer()
         {
-            Assert.False(new BomSearch(TestSession.Open().ConnectionPool).PartRevExists("P1", "A", ""));
+            var bo = Open();
+            Assert.True(bo.PartRevExists("P1", "A", ""));
+            Assert.False(bo.PartRevExists("P1", "B", ""));
         }
 
         [Fact]
