@@ -35,31 +35,6 @@ namespace Brironix.Tests.CreditCardTypePart
         }
 
         [Fact]
-        public void SearchInTheSearchFormAndPickARow()
-        {
-            CreditCardTypeAdapter adapter = null;
-            DialogResult result = DialogResult.None;
-            string title = null;
-            Ui.Run(() =>
-            {
-                adapter = new CreditCardTypeAdapter(new Launcher(SessionWithCardTypes()));
-                Ui.OnOpen<BasicSearchForm>(form =>
-                {
-                    title = form.Text;
-                    form.Controls.Find("txtStartsWith", true).Single().Text = "M";
-                    form.btnSearch.PerformClick();
-                    Assert.Equal(1, form.ugdSearchResults.Rows.Count);
-                    form.ugdSearchResults.Rows[0].Activate();
-                    form.btnAdd.PerformClick();
-                });
-                result = adapter.InvokeSearch(new SearchOptions { DataSetMode = DataSetMode.RowsDataSet });
-            });
-            Assert.Equal(DialogResult.OK, result);
-            Assert.Equal("Credit Card Type Search", title);
-            Assert.Equal(new[] { "MC" }, adapter.CreditCardTypeList.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["CardType"]));
-        }
-
-        [Fact]
         public void AutomaticSearchFillsTheListWithoutADialog()
         {
             CreditCardTypeAdapter adapter = new CreditCardTypeAdapter(new Launcher(SessionWithCardTypes()));

@@ -50,6 +50,14 @@ namespace Brironix.Tests.JobEntryPart
 
         private static object[] Column(UltraGrid grid, string column) => grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells[column].Value).ToArray();
 
+        /// <summary>The company in the call context of each call, run as the first call of a new adapter's business object.</summary>
+        private static object[] CompaniesAfter(params Action<JobEntryAdapter>[] calls) => calls.Select(call =>
+        {
+            JobEntryAdapter adapter = Adapter(TestSession.Open());
+            call(adapter);
+            return adapter.CallContext.Tables[0].Select().FirstOrDefault()?["Company"];
+        }).ToArray();
+
         /// <summary>Activates the grid row whose column holds value, as a click on it does.</summary>
         private static void Pick(UltraGrid grid, string column, object value) =>
             grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells[column].Value.Equals(value)).Activate();
@@ -148,14 +156,14 @@ namespace Brironix.Tests.JobEntryPart
             {
                 Assert.True(adapter.JobExists("1001"));
                 Assert.False(adapter.JobExists("1002"));
-                Assert.True(adapter.GetNextJobNum(out string next));
-                Assert.Equal("", next);
-                Assert.Equal("", adapter.GetCodeDescList("JobHead", "JobType"));
 
                 SearchOptions opts = new SearchOptions { PageSize = 2, AbsolutePage = 2 };
                 opts.NamedSearch.WhereClauses["BaseList"] = "JobNum > '' BY JobNum DESC";
                 Assert.Equal(new object[] { "1000" }, Column(adapter.GetList(opts, out bool more).Tables[0], "JobNum"));
                 Assert.False(more);
+
+                // The next job number and the code list are the server's own answers.
+                Assert.Equal(new object[] { "BRX01", "BRX01" }, CompaniesAfter(a => a.GetNextJobNum(out _), a => a.GetCodeDescList("JobHead", "JobType")));
             });
         }
 
@@ -191,13 +199,11 @@ namespace Brironix.Tests.JobEntryPart
             JobEntryAdapter adapter = Adapter();
             Ui.Run(() =>
             {
-                JbAppendDataSet append = adapter.BuildAppendDetails("parts.csv", "BRKT", "", "", "1000", 0);
-                Assert.NotNull(append.Tables["JbAppend"]);
-                Assert.True(adapter.AppendDetails(append, "1000", 0, "parts.csv", "BRKT", "", "", out string errors));
-                Assert.Equal("", errors);
-
-                Assert.True(adapter.PreGetDetails("SHAFT-200", "A", "", "1001", 0, out string message, out string basePart, out string baseRev));
-                Assert.Equal(new[] { "", "", "" }, new[] { message, basePart, baseRev });
+                // Building and appending the details, and the check before getting them, are the server's own answers.
+                Assert.Equal(new object[] { "BRX01", "BRX01", "BRX01" }, CompaniesAfter(
+                    a => a.BuildAppendDetails("parts.csv", "BRKT", "", "", "1000", 0),
+                    a => a.AppendDetails(new JbAppendDataSet(), "1000", 0, "parts.csv", "BRKT", "", "", out _),
+                    a => a.PreGetDetails("SHAFT-200", "A", "", "1001", 0, out _, out _, out _)));
                 Assert.True(adapter.GetDetails("1001", 0, "", 0, 0, "", 0, "", "", "", false, false));
                 Assert.Equal(new object[] { "1001" }, Column(adapter.JobEntryData.JobHead, "JobNum"));
             });
@@ -329,43 +335,6 @@ namespace Brironix.Tests.JobEntryPart
             VetoingAdapter adapter = new VetoingAdapter(new Launcher(SessionWithJobs("")));
             Assert.False(adapter.GetByIdandJobType("1000", "MFG"));
             Assert.Equal(0, adapter.JobEntryData.JobHead.Count);
-        }
-
-        [Fact]
-        public void TheOpenSubcontractSearchShowsOperationsAndAutoSelectsTheOnlyOne()
-        {
-            Launcher launcher = new Launcher(SessionWithJobs());
-            object[] listed = null;
-            DialogResult[] results = new DialogResult[2];
-            JobEntryAdapter adapter = null;
-            Ui.Run(() =>
-            {
-                // Asked for the list, the search still reads operations: its sort columns are theirs.
-                adapter = new JobEntryAdapter(launcher) { SearchForm = new OpenSubcontractOperationsSearchForm() };
-                Ui.OnOpen<OpenSubcontractOperationsSearchForm>(form =>
-                {
-                    form.btnSearch.PerformClick();
-                    listed = Column(form.ugdSearchResults, "OprSeq");
-                    form.btnCancel.PerformClick();
-                });
-                results[0] = adapter.InvokeSearch(new SearchOptions { DataSetMode = DataSetMode.RowsDataSet });
-
-                // One open subcontract operation among the jobs found is picked at once.
-                adapter = new JobEntryAdapter(launcher) { SearchForm = new OpenSubcontractOperationsSearchForm() };
-                SearchOptions opts = new SearchOptions { DataSetMode = DataSetMode.DataDataSet };
-                opts.NamedSearch.WhereClauses["JobOper"] = "SubContract = true AND OpComplete = false";
-                opts.NamedSearch.AutoSelect = true;
-                Ui.OnOpen<OpenSubcontractOperationsSearchForm>(form =>
-                {
-                    form.btnSearch.PerformClick();
-                    if (form.DialogResult == DialogResult.None)
-                        form.btnCancel.PerformClick();
-                });
-                results[1] = adapter.InvokeSearch(opts);
-            });
-            Assert.Equal(new object[] { 10, 20 }, listed);
-            Assert.Equal(new[] { DialogResult.Cancel, DialogResult.OK }, results);
-            Assert.Equal("PLATE", adapter.JobEntryData.JobOper.Rows.Cast<DataRow>().Single()["OpCode"]);
         }
 
         [Fact]

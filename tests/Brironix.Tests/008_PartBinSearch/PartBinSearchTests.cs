@@ -101,20 +101,30 @@ namespace Brironix.Tests.PartBinSearchPart
         [Fact]
         public void TheAdapterPassesTheBinAndPartQuestionsToTheServer()
         {
+            string partNum = "P100";
+            // The answers to these are the server's own: each, on an adapter of its own, is its BO's first call.
+            var questions = new Action<PartBinSearchAdapter>[]
+            {
+                a => a.CheckBin("MAIN", "A-01", out _),
+                a => a.GetBinContents("MAIN", "A-01"),
+                a => a.GetPartBinByLot("P200", "LOT7"),
+                a => a.GetPartXRefInfo(ref partNum, "", "", out _, out _, out _),
+                a => a.FindPart("P100", out _, out _, out _),
+            };
+            string[] full = null;
+            object[] companies = null;
             Ui.Run(() =>
             {
-                PartBinSearchAdapter adapter = new PartBinSearchAdapter(Bins());
-                Assert.True(adapter.BOConnect());
-                Assert.Equal("", adapter.CheckBin("MAIN", "A-01", out _));
-                Assert.NotNull(adapter.GetBinContents("MAIN", "A-01"));
-                Assert.Equal(new[] { "A-01", "A-02" }, BinNums(adapter.GetFullBinSearch("P100", "MAIN")));
-                Assert.NotNull(adapter.GetPartBinByLot("P200", "LOT7"));
-                Assert.Equal(new[] { "Q-01" }, BinNums(adapter.GetSpecificBinSearch("P200", "MAIN", "LOT8", "M", true, "Q-01")));
-                string partNum = "P100";
-                Assert.True(adapter.GetPartXRefInfo(ref partNum, "", "", out string serialWarning, out string question, out bool multipleMatch));
-                Assert.Equal(("P100", "", "", false), (partNum, serialWarning, question, multipleMatch));
-                Assert.True(adapter.FindPart("P100", out _, out _, out _));
+                full = BinNums(new PartBinSearchAdapter(Bins()).GetFullBinSearch("P100", "MAIN"));
+                companies = questions.Select(ask =>
+                {
+                    PartBinSearchAdapter adapter = new PartBinSearchAdapter(Bins());
+                    ask(adapter);
+                    return adapter.CallContext.Tables[0].Select().FirstOrDefault()?["Company"];
+                }).ToArray();
             });
+            Assert.Equal(new[] { "A-01", "A-02" }, full);
+            Assert.Equal(Enumerable.Repeat((object)"BRX01", questions.Length), companies);
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -35,29 +36,35 @@ namespace Brironix.Tests.PriceListInquiryPart
         [Fact]
         public void TheFieldLookUpsAnswerThroughTheServer()
         {
-            PriceListInquiryAdapter adapter = AdapterWithPrices();
-            bool[] ok = new bool[3];
             string partNum = "P100", uom = "EA";
-            bool multipleMatch = false;
-            object[] answers = null;
+            // The answers to these are the server's own: each, on an adapter of its own, is its BO's first call.
+            var lookUps = new Action<PriceListInquiryAdapter>[]
+            {
+                a => a.ChangeCustID("ADDISON", out _, out _, out _, out _),
+                a => a.ChangeShipToNum("ADDISON", "MAIN", out _),
+                a => a.ChangePartNum("P100", out _, out _),
+                a => a.GetCurrencyByCustID("ADDISON", out _, out _),
+                a => a.FindPart("P100", out _, out _, out _),
+                a => a.GetPartFromRowID("Part", "0x1", out _, out _),
+                a => a.GetPartXRefInfo(ref partNum, "", "Part", ref uom, out _, out _, out _),
+            };
+            object[] companies = null;
+            PriceListInquiryAdapter adapter = AdapterWithPrices();
             Ui.Run(() =>
             {
-                adapter.ChangeCustID("ADDISON", out string custName, out string shipTo, out string custGroup, out decimal discount);
-                adapter.ChangeShipToNum("ADDISON", "MAIN", out string shipToName);
-                adapter.ChangePartNum("P100", out string prodCode, out string partDesc);
-                adapter.GetCurrencyByCustID("ADDISON", out string currency, out string currencyDesc);
-                ok[0] = adapter.FindPart("P100", out string foundPart, out string foundUOM, out string matchType);
-                ok[1] = adapter.GetPartFromRowID("Part", "0x1", out string rowPart, out string rowUOM);
-                ok[2] = adapter.GetPartXRefInfo(ref partNum, "", "Part", ref uom, out string serialWarning, out string question, out multipleMatch);
-                answers = new object[] { custName, shipTo, custGroup, discount, shipToName, prodCode, partDesc, currency, currencyDesc,
-                    foundPart, foundUOM, matchType, rowPart, rowUOM, serialWarning, question };
-                adapter.GetPriceListInquiry("ADDISON", "", "P100", "", "", 5m, "EA", "", "", 50, 1, out bool more);
+                companies = lookUps.Select(lookUp =>
+                {
+                    PriceListInquiryAdapter own = new PriceListInquiryAdapter(new Launcher(TestSession.Open()));
+                    lookUp(own);
+                    return own.CallContext.Tables[0].Select().FirstOrDefault()?["Company"];
+                }).ToArray();
+                adapter.GetPriceListInquiry("ADDISON", "", "P100", "", "", 5m, "EA", "", "", 50, 1, out _);
+                adapter.PriceListInquiryData.Tables[0].Rows[1]["UnitPrice"] = 9.25m;
                 adapter.ChangeDiscountPercent();
             });
-            // the stand-in leaves every value as the adapter sends it: its outputs empty, multipleMatch true, the rows unchanged
-            Assert.Equal(new object[] { "", "", "", 0m, "", "", "", "", "", "", "", "", "", "", "", "" }, answers);
-            Assert.Equal((true, true, true, "P100", "EA", true), (ok[0], ok[1], ok[2], partNum, uom, multipleMatch));
-            Assert.Equal(new[] { ("BASE", 10.00m), ("PROMO", 9.50m) }, Prices(adapter));
+            Assert.Equal(Enumerable.Repeat((object)"BRX01", lookUps.Length), companies);
+            // The changed price went to the server marked as changed and came back into the inquiry's rows.
+            Assert.Equal("U", adapter.PriceListInquiryData.Tables[0].Rows[1]["RowMod"]);
         }
 
         [Fact]

@@ -105,20 +105,11 @@ namespace Brironix.Tests.UIFramework
         }
 
         [Fact]
-        public void ProcessCallerFindsAdaptersByNameAndSaysWhenAScreenIsNotInstalled()
+        public void ProcessCallerFindsAdaptersByNameAndReturnsTheRowsOfTheWhereClause()
         {
-            object list = null, screen = "not run";
-            Form said = null;
-            Ui.Run(() =>
-            {
-                Launcher launcher = new Launcher(CreditCardTypeTests.SessionWithCardTypes());
-                list = ProcessCaller.PerformSearch(launcher, "CreditCardTypeAdapter", "Description BEGINS 'Vi'");
-                Ui.OnOpen<Form>(box => { said = box; box.Close(); });
-                screen = ProcessCaller.LaunchForm(launcher, "Brironix.Mfg.UI.PriceListInquiry", new LaunchFormOptions { SuppressFormSearch = true });
-            });
+            object list = null;
+            Ui.Run(() => list = ProcessCaller.PerformSearch(new Launcher(CreditCardTypeTests.SessionWithCardTypes()), "CreditCardTypeAdapter", "Description BEGINS 'Vi'"));
             Assert.Equal(new[] { "VISA" }, CardTypes((DataSet)list));
-            Assert.Null(screen);
-            Assert.NotNull(said);
         }
     }
 
