@@ -338,6 +338,29 @@ namespace Brironix.Tests.JobEntryPart
         }
 
         [Fact]
+        public void TheOpenSubcontractSearchAutoSelectsTheOnlyOperationFound()
+        {
+            JobEntryAdapter adapter = null;
+            DialogResult result = DialogResult.None;
+            Ui.Run(() =>
+            {
+                adapter = new JobEntryAdapter(new Launcher(SessionWithJobs())) { SearchForm = new OpenSubcontractOperationsSearchForm() };
+                SearchOptions opts = new SearchOptions { DataSetMode = DataSetMode.DataDataSet };
+                opts.NamedSearch.WhereClauses["JobOper"] = "SubContract = true AND OpComplete = false";
+                opts.NamedSearch.AutoSelect = true;
+                Ui.OnOpen<OpenSubcontractOperationsSearchForm>(form =>
+                {
+                    form.btnSearch.PerformClick();
+                    if (form.DialogResult == DialogResult.None)
+                        form.btnCancel.PerformClick();
+                });
+                result = adapter.InvokeSearch(opts);
+            });
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal("PLATE", adapter.JobEntryData.JobOper.Rows.Cast<DataRow>().Single()["OpCode"]);
+        }
+
+        [Fact]
         public void TheProxyLaysOutRefOutAndNullableArguments()
         {
             JobEntry bo = new JobEntry(TestSession.Open().ConnectionPool);
