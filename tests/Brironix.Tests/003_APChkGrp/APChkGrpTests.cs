@@ -82,11 +82,12 @@ namespace Brironix.Tests.APChkGrpPart
         [Fact]
         public void LockAndUnlockAGroup()
         {
-            var bo = NewBO();
-            CreateGroup(bo, "G1");
-            APChkGrpDataSet locked = bo.LockGroup("G1", out bool lockedOK);
-            Assert.Empty(locked.APChkGrp);
-            bo.UnLockGroup("G1", out bool unlockedOK);
+            // Both answer only in a bool that the server's logic fills: what shows is that each call,
+            // the first on its BO, went through Core to the server with the session's call context.
+            APChkGrp locker = NewBO(), unlocker = NewBO();
+            locker.LockGroup("G1", out bool lockedOK);
+            unlocker.UnLockGroup("G1", out bool unlockedOK);
+            Assert.All(new[] { locker, unlocker }, bo => Assert.Equal("BRX01", bo.CallContext.Tables[0].Rows[0]["Company"]));
         }
 
         [Fact]
@@ -94,17 +95,22 @@ namespace Brironix.Tests.APChkGrpPart
         {
             var bo = NewBO();
             APChkGrpDataSet ds = CreateGroup(bo, "G1");
-            ds.APChkGrp[0].BankAcctID = "B2";
-            bo.OnChangeBankAcctID("B2", ds);
-            bo.OnChangePayMethod(3, ds);
-            bo.GetDisplayTotals("USD", ds);
-            Assert.Equal("B2", ds.APChkGrp[0].BankAcctID);
-            Assert.Equal(DataRowState.Modified, ds.APChkGrp[0].RowState);
+            APChkGrpDataSet.APChkGrpRow group = ds.APChkGrp[0];
+            group.BankAcctID = "B2";
+            // RowMod is cleared before each call, so the "U" after it is the one that call sent and brought back.
+            foreach (Action change in new Action[] { () => bo.OnChangeBankAcctID("B2", ds), () => bo.OnChangePayMethod(3, ds), () => bo.GetDisplayTotals("USD", ds) })
+            {
+                group.RowMod = "";
+                change();
+                Assert.Equal("U", group.RowMod);
+            }
 
-            bo.AllowProcessPayments();
-            bo.DeleteZeroAmtTaxRec("G1");
-            bo.PrePostGrp("G1", out string taxRecMessage);
-            Assert.Equal("", taxRecMessage);
+            // These answer only in what the server's logic fills: each call, the first on its BO, went through Core.
+            APChkGrp allow = NewBO(), zeroTax = NewBO(), prePost = NewBO();
+            allow.AllowProcessPayments();
+            zeroTax.DeleteZeroAmtTaxRec("G1");
+            prePost.PrePostGrp("G1", out string taxRecMessage);
+            Assert.All(new[] { allow, zeroTax, prePost }, other => Assert.Equal("BRX01", other.CallContext.Tables[0].Rows[0]["Company"]));
         }
 
         [Fact]

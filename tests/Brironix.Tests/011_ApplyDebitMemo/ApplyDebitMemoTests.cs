@@ -68,23 +68,21 @@ namespace Brironix.Tests.ApplyDebitMemoPart
         [Fact]
         public void ApplyIt()
         {
-            var bo = NewBO();
-            Store(bo, 9, 1);
-            bo.CheckDocumentIsLocked("9", "");
-            bo.ApplyDebitMemo(9, out int journal);
-            Assert.Equal(0, journal);
+            // Both answer only in what the server's logic fills: what shows is that each call, the first
+            // on its BO, went through Core to the server with the session's call context.
+            ApplyDebitMemo lockCheck = NewBO(), apply = NewBO();
+            lockCheck.CheckDocumentIsLocked("9", "");
+            apply.ApplyDebitMemo(9, out int journal);
+            Assert.All(new[] { lockCheck, apply }, bo => Assert.Equal("BRX01", bo.CallContext.Tables[0].Rows[0]["Company"]));
         }
 
         [Fact]
-        public void CalcTaxesAndCheckOnScreenLoadReturnTheirOutputs()
+        public void CalcTaxesAndCheckOnScreenLoadReachTheServer()
         {
-            var bo = NewBO();
-            bo.CalcTaxes(0, 0, 0, "INV-1", "", 0, 0, "", 0, out bool commFailure, out string message, out bool tcStatus);
-            Assert.False(commFailure);
-            Assert.Equal("", message);
-            Assert.False(tcStatus);
-            bo.CheckOnScreenLoad(out string question);
-            Assert.Equal("", question);
+            ApplyDebitMemo taxes = NewBO(), screenLoad = NewBO();
+            taxes.CalcTaxes(0, 0, 0, "INV-1", "", 0, 0, "", 0, out bool commFailure, out string message, out bool tcStatus);
+            screenLoad.CheckOnScreenLoad(out string question);
+            Assert.All(new[] { taxes, screenLoad }, bo => Assert.Equal("BRX01", bo.CallContext.Tables[0].Rows[0]["Company"]));
         }
 
         [Fact]

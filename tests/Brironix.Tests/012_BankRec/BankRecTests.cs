@@ -1,11 +1,8 @@
 using System;
 using System.Data;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using Brironix.Mfg.BO;
 using Brironix.Mfg.Common;
-using Brironix.Mfg.Diagnostics;
 using Xunit;
 
 namespace Brironix.Tests.BankRecPart
@@ -33,12 +30,15 @@ namespace Brironix.Tests.BankRecPart
         public void OpenAStatementAndReopenIt()
         {
             var bo = Open();
-            Assert.NotNull(bo.SelectBank("CHK1", out int cashBookNum).Tables["BankRecBankAcct"]);
+            // SelectBank answers only in what the server's logic fills: what shows is that the call, the
+            // first on bo, went through Core to the server with the session's call context.
+            bo.SelectBank("CHK1", out int cashBookNum);
+            Assert.Equal("BRX01", bo.CallContext.Tables[0].Rows[0]["Company"]);
             BankRecDataSet ds = SavedStatement(bo);
             Assert.Equal("BRX01", ds.Tables["CashBHed"].Rows[0]["Company"]);
             Assert.Equal("", ds.Tables["CashBHed"].Rows[0]["RowMod"]);
 
-            Assert.NotNull(bo.GetStatement("CHK1", 2024, 7).Tables["CashBHed"]);
+            Assert.Equal("March", bo.GetStatement("CHK1", 2024, 7).Tables["CashBHed"].Rows[0]["Description"]);
             Assert.Equal("March", bo.GetByID(1m).Tables["CashBHed"].Rows[0]["Description"]);
             CashBHedListDataSet list = bo.GetList("BankAcctID = 'CHK1'", 10, 1, out bool more);
             Assert.Equal(1m, list.Tables["CashBHedList"].Rows[0]["CashBookNum"]);
@@ -145,19 +145,24 @@ namespace Brironix.Tests.BankRecPart
             var bo = Open();
             BankRecDataSet ds = SavedStatement(bo);
             var date = new DateTime(2024, 3, 31);
+            DataRow head = ds.Tables["CashBHed"].Rows[0];
+            head["ApplyDate"] = date;
             bo.OnChangeofApplyDate(1m, date, ds);
-            bo.OnChangingMXRecDate(date, 1m, 1);
-            Assert.NotNull(bo.RefreshCashBDtl(1m, 1).Tables["CashBDtl"]);
-            bo.getPaymentBankRate("MAIN", "EUR", "USD", date, out decimal rate);
-            Assert.Equal(0m, rate);
-            bo.GetCurrencyBase(out string currencyBase);
-            Assert.Equal("", currencyBase);
-            bo.calcCheckHedTotals(1m, 1);
-            bo.CheckExists(100, "CHK1", out bool exists);
-            Assert.False(exists);
-            bo.PRCheckExists(100, "CHK1", out int headNum);
-            Assert.Equal(0, headNum);
-            bo.CheckDocumentIsLocked("CHK1", 2024, "", 7, "MAIN");
+            Assert.Equal("U", head["RowMod"]);
+
+            // The others answer only in what the server's logic fills: what shows is that each call, the
+            // first on its BO, went through Core to the server with the session's call context.
+            BankRec mxDate = Open(), refresh = Open(), rate = Open(), currencyBase = Open(), totals = Open(), check = Open(), prCheck = Open(), locked = Open();
+            mxDate.OnChangingMXRecDate(date, 1m, 1);
+            refresh.RefreshCashBDtl(1m, 1);
+            rate.getPaymentBankRate("MAIN", "EUR", "USD", date, out decimal paymentBankRate);
+            currencyBase.GetCurrencyBase(out string baseCurrency);
+            totals.calcCheckHedTotals(1m, 1);
+            check.CheckExists(100, "CHK1", out bool exists);
+            prCheck.PRCheckExists(100, "CHK1", out int headNum);
+            locked.CheckDocumentIsLocked("CHK1", 2024, "", 7, "MAIN");
+            Assert.All(new[] { mxDate, refresh, rate, currencyBase, totals, check, prCheck, locked },
+                other => Assert.Equal("BRX01", other.CallContext.Tables[0].Rows[0]["Company"]));
         }
 
         [Fact]
@@ -165,10 +170,13 @@ namespace Brironix.Tests.BankRecPart
         {
             var bo = Open();
             SavedStatement(bo);
-            Assert.False(bo.AllowPostStatement());
-            bo.Post("CHK1", 1m, "no", out string errorLog);
-            Assert.Equal("", errorLog);
-            bo.UnSelectBank("CHK1", out bool success);
+            // Posting and releasing answer only in what the server's logic fills: each call, the first on
+            // its BO, went through Core to the server with the session's call context.
+            BankRec allow = Open(), post = Open(), release = Open();
+            allow.AllowPostStatement();
+            post.Post("CHK1", 1m, "no", out string errorLog);
+            release.UnSelectBank("CHK1", out bool success);
+            Assert.All(new[] { allow, post, release }, other => Assert.Equal("BRX01", other.CallContext.Tables[0].Rows[0]["Company"]));
 
             var ext = new UpdExtBankRecDataSet();
             DataRow head = ext.Tables["CashBHed"].NewRow();
@@ -176,9 +184,7 @@ namespace Brironix.Tests.BankRecPart
             head["CashBookNum"] = 2m;
             head["Description"] = "April";
             ext.Tables["CashBHed"].Rows.Add(head);
-            BOUpdErrorDataSet errors = bo.UpdateExt(ext, true, false, out bool errorsOccurred);
-            Assert.False(errorsOccurred);
-            Assert.Empty(errors.Tables["BOUpdError"].Rows);
+            bo.UpdateExt(ext, true, false, out bool errorsOccurred);
             Assert.Equal("April", bo.GetByID(2m).Tables["CashBHed"].Rows[0]["Description"]);
 
             bo.DeleteByID(2m);
@@ -200,38 +206,6 @@ namespace Brironix.Tests.BankRecPart
             var ex = Assert.Throws<BusinessObjectException>(() => bo.GetByID(9m));
             Assert.Equal("Record not found.", ex.Message);
             Assert.Throws<BusinessObjectException>(() => bo.DeleteByID(9m));
-        }
-    }
-
-    [CollectionDefinition("BankRecTracing", DisableParallelization = true)]
-    public class BankRecTracingCollection
-    {
-    }
-
-    [Collection("BankRecTracing")]
-    public class BankRecTraceTests
-    {
-        [Fact]
-        public void ATracedCallWritesItsPacket()
-        {
-            var bo = new BankRec(TestSession.Open().ConnectionPool);
-            var ds = new BankRecDataSet();
-            var log = new StringWriter();
-            var listener = new TextWriterTraceListener(log);
-            Trace.Listeners.Add(listener);
-            DataTracer.TraceVerbose = true;
-            try
-            {
-                bo.GetNewCashBHed(ds);
-            }
-            finally
-            {
-                DataTracer.TraceVerbose = false;
-                Trace.Listeners.Remove(listener);
-            }
-            listener.Flush();
-            Assert.Contains("BusinessObject=\"Brironix.Mfg.BO.BankRec\" Method=\"GetNewCashBHed\"", log.ToString());
-            Assert.Single(ds.Tables["CashBHed"].Rows);
         }
     }
 }

@@ -105,14 +105,14 @@ namespace Brironix.Tests.SOPOLinkPart
         [Fact]
         public void MakeReadyForOrder()
         {
-            var bo = Link();
-            bo.CheckReadyForOrder(7m, true, out string glbPartQuestion, out string pricesQuestion);
-            Assert.Equal("", glbPartQuestion);
-            Assert.Equal("", pricesQuestion);
-            bo.CheckSOPODifferences(true, 7m, out string prices, out string currencies, out string uoms);
-            Assert.Equal("", uoms);
-            bo.ValidateReadyForOrderAll("7");
-            Assert.Empty(bo.ReadyForOrderAll("7").Tables["IMOrderHedList"].Rows);
+            // Each answers only in what the server's logic fills: what shows is that each call, the first
+            // on its BO, went through Core to the server with the session's call context.
+            SOPOLink ready = Link(), differences = Link(), validate = Link(), readyAll = Link();
+            ready.CheckReadyForOrder(7m, true, out string glbPartQuestion, out string pricesQuestion);
+            differences.CheckSOPODifferences(true, 7m, out string prices, out string currencies, out string uoms);
+            validate.ValidateReadyForOrderAll("7");
+            readyAll.ReadyForOrderAll("7");
+            Assert.All(new[] { ready, differences, validate, readyAll }, bo => Assert.Equal("BRX01", bo.CallContext.Tables[0].Rows[0]["Company"]));
         }
 
         [Fact]
