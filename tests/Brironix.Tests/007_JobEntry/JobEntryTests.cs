@@ -50,14 +50,6 @@ namespace Brironix.Tests.JobEntryPart
 
         private static object[] Column(UltraGrid grid, string column) => grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells[column].Value).ToArray();
 
-        /// <summary>The company in the call context of each call, run as the first call of a new adapter's business object.</summary>
-        private static object[] CompaniesAfter(params Action<JobEntryAdapter>[] calls) => calls.Select(call =>
-        {
-            JobEntryAdapter adapter = Adapter(TestSession.Open());
-            call(adapter);
-            return adapter.CallContext.Tables[0].Select().FirstOrDefault()?["Company"];
-        }).ToArray();
-
         /// <summary>Activates the grid row whose column holds value, as a click on it does.</summary>
         private static void Pick(UltraGrid grid, string column, object value) =>
             grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells[column].Value.Equals(value)).Activate();
@@ -163,7 +155,7 @@ namespace Brironix.Tests.JobEntryPart
                 Assert.False(more);
 
                 // The next job number and the code list are the server's own answers.
-                Assert.Equal(new object[] { "BRX01", "BRX01" }, CompaniesAfter(a => a.GetNextJobNum(out _), a => a.GetCodeDescList("JobHead", "JobType")));
+                Assert.Equal(new object[] { "BRX01", "BRX01" }, Ui.CompaniesAfter(() => Adapter(TestSession.Open()), a => a.GetNextJobNum(out _), a => a.GetCodeDescList("JobHead", "JobType")));
             });
         }
 
@@ -200,7 +192,7 @@ namespace Brironix.Tests.JobEntryPart
             Ui.Run(() =>
             {
                 // Building and appending the details, and the check before getting them, are the server's own answers.
-                Assert.Equal(new object[] { "BRX01", "BRX01", "BRX01" }, CompaniesAfter(
+                Assert.Equal(new object[] { "BRX01", "BRX01", "BRX01" }, Ui.CompaniesAfter(() => Adapter(TestSession.Open()),
                     a => a.BuildAppendDetails("parts.csv", "BRKT", "", "", "1000", 0),
                     a => a.AppendDetails(new JbAppendDataSet(), "1000", 0, "parts.csv", "BRKT", "", "", out _),
                     a => a.PreGetDetails("SHAFT-200", "A", "", "1001", 0, out _, out _, out _)));

@@ -116,12 +116,7 @@ namespace Brironix.Tests.PartBinSearchPart
             Ui.Run(() =>
             {
                 full = BinNums(new PartBinSearchAdapter(Bins()).GetFullBinSearch("P100", "MAIN"));
-                companies = questions.Select(ask =>
-                {
-                    PartBinSearchAdapter adapter = new PartBinSearchAdapter(Bins());
-                    ask(adapter);
-                    return adapter.CallContext.Tables[0].Select().FirstOrDefault()?["Company"];
-                }).ToArray();
+                companies = Ui.CompaniesAfter(() => new PartBinSearchAdapter(Bins()), questions);
             });
             Assert.Equal(new[] { "A-01", "A-02" }, full);
             Assert.Equal(Enumerable.Repeat((object)"BRX01", questions.Length), companies);

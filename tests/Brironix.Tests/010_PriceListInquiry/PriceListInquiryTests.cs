@@ -52,12 +52,7 @@ namespace Brironix.Tests.PriceListInquiryPart
             PriceListInquiryAdapter adapter = AdapterWithPrices();
             Ui.Run(() =>
             {
-                companies = lookUps.Select(lookUp =>
-                {
-                    PriceListInquiryAdapter own = new PriceListInquiryAdapter(new Launcher(TestSession.Open()));
-                    lookUp(own);
-                    return own.CallContext.Tables[0].Select().FirstOrDefault()?["Company"];
-                }).ToArray();
+                companies = Ui.CompaniesAfter(() => new PriceListInquiryAdapter(new Launcher(TestSession.Open())), lookUps);
                 adapter.GetPriceListInquiry("ADDISON", "", "P100", "", "", 5m, "EA", "", "", 50, 1, out _);
                 adapter.PriceListInquiryData.Tables[0].Rows[1]["UnitPrice"] = 9.25m;
                 adapter.ChangeDiscountPercent();

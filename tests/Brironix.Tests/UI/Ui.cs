@@ -28,6 +28,14 @@ namespace Brironix.Tests.UIFramework
     /// <summary>Runs window code on its own UI thread and drives the modal windows it opens.</summary>
     public static class Ui
     {
+        /// <summary>The company in the call context after each call, each run as the first call of a new adapter's business object.</summary>
+        public static object[] CompaniesAfter<T>(Func<T> newAdapter, params Action<T>[] calls) where T : IEpiAdapter => calls.Select(call =>
+        {
+            T adapter = newAdapter();
+            call(adapter);
+            return adapter.CallContext.Tables[0].Select().FirstOrDefault()?["Company"];
+        }).ToArray();
+
         [ThreadStatic] private static Exception failure;
 
         /// <summary>Runs body on a UI thread; fails when a script failed or the body takes longer than seconds.</summary>
