@@ -42,15 +42,15 @@ namespace Brironix.ISV.ClientInstaller
 
         private void copyToClipboard_Click(object sender, RoutedEventArgs e)
         {
-            // Each row's DataContext is one summary item, so its ToString text is what gets
+            // Each row's DataContext is one summary item, so its ErrorMessage is what gets
             // copied.
-            Clipboard.SetText(((Button)e.OriginalSource).DataContext.ToString());
+            Clipboard.SetText(((SummaryModel)((Button)e.OriginalSource).DataContext).ErrorMessage);
         }
 
         private void showErrorMessage_Click(object sender, RoutedEventArgs e)
         {
             // Non-modal, so several error windows can stay open beside the summary.
-            ShowError msg = new ShowError(((Button)e.OriginalSource).DataContext.ToString());
+            ShowError msg = new ShowError(((SummaryModel)((Button)e.OriginalSource).DataContext).ErrorMessage);
             msg.Show();
         }
     }
