@@ -28,7 +28,7 @@ namespace Brironix.ISV.ClientInstaller.Services
 
             AsyncRetryPolicy retryPolicy = Policy
                          .Handle<Exception>()
-                         .WaitAndRetryAsync(retries, retryAttempt => TimeSpan.FromSeconds(Math.Pow(0.2, retryAttempt)), (exception, timeSpan, context) =>
+                         .WaitAndRetryAsync(retries, retryAttempt => TimeSpan.FromSeconds(Math.Pow(2, retryAttempt)), (exception, timeSpan, context) =>
                          {
                              // This is logged before each retry wait and not after the final
                              // failure, so N retries produce at most N log lines.

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
@@ -113,6 +114,8 @@ namespace Brironix.Tests.ClientInstallerPart
             Configure(minimum: true);
             Assert.Throws<WebException>(() => Run(installerController.InstallClient));
             Assert.Equal(11, hits["/rel/Client/" + WellKnownMinimalClientFiles.Files[0]]);
+            // The waits between the tries back off: 2, 4, ... 1024 seconds.
+            Assert.Equal(new[] { 2, 4, 8, 16, 32, 64, 128, 256, 512, 1024 }.Select(s => TimeSpan.FromSeconds(s)), waits);
         }
     }
 }

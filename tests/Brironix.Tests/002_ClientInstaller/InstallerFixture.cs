@@ -13,6 +13,7 @@ using Brironix.ISV.ClientInstaller;
 using Brironix.ISV.ClientInstaller.Services;
 using Microsoft.Win32;
 using Newtonsoft.Json;
+using Polly.Utilities;
 using Xunit;
 
 namespace Brironix.Tests.ClientInstallerPart
@@ -36,6 +37,7 @@ namespace Brironix.Tests.ClientInstallerPart
         private readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]>();
         private readonly Dictionary<string, int> fails = new Dictionary<string, int>();
         private readonly Dictionary<string, int> hits = new Dictionary<string, int>();
+        private readonly List<TimeSpan> waits = new List<TimeSpan>();
         private readonly string url;
         private readonly string installer;
         private readonly InstallerController installerController;
@@ -62,6 +64,8 @@ namespace Brironix.Tests.ClientInstallerPart
 
             Directory.CreateDirectory(root);
             Environment.CurrentDirectory = root;
+            // The retry policy's waits are recorded instead of slept.
+            SystemClock.SleepAsync = (wait, cancel) => { waits.Add(wait); return Task.CompletedTask; };
             Paths.InstallerRunningNow = installer = Path.Combine(root, $"Setup${id}$x.exe");
             File.WriteAllText(installer, "installer");
             var fileName = new FileName(installer);
@@ -142,6 +146,7 @@ namespace Brironix.Tests.ClientInstallerPart
         public void Dispose()
         {
             listener.Close();
+            SystemClock.Reset();
             Environment.CurrentDirectory = cwd;
             if (Configuration.CurrentConfiguration != null)
                 Registry.CurrentUser.DeleteSubKeyTree(Paths.UninstallRegistryKey, false);
