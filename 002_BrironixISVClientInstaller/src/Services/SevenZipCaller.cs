@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Text;
 using Brironix.ISV.ClientInstaller.Properties;
 
 namespace Brironix.ISV.ClientInstaller.Services
@@ -64,17 +65,20 @@ namespace Brironix.ISV.ClientInstaller.Services
                 process.StartInfo.RedirectStandardError = true;
 
                 process.OutputDataReceived += RaiseProgressEvents();
+                StringBuilder errorOutput = new StringBuilder();
+                process.ErrorDataReceived += (s, e) => { if (e.Data != null) errorOutput.AppendLine(e.Data); };
 
                 process.Start();
-                // Output is read asynchronously, so a full stdout pipe cannot block WaitForExit.
+                // Output is read asynchronously, so a full stdout or stderr pipe cannot block WaitForExit.
                 process.BeginOutputReadLine();
+                process.BeginErrorReadLine();
                 process.WaitForExit();
 
                 // Only stderr is included in the error; any stdout lines go to the progress
                 // handler.
                 if (process.ExitCode != 0)
                 {
-                    ReportInvocationFailure(process.StandardError.ReadToEnd());
+                    ReportInvocationFailure(errorOutput.ToString());
                 }
             }
         }
