@@ -49,8 +49,7 @@ namespace Brironix.Mfg.UI.Adapters
                     _eCORevSearchData = new Brironix.Mfg.BO.ECORevSearchDataSet();
                     // Each dataset is built on first access, and needs a sender that implements
                     // ILaunch with a session. Before that, an access throws. Security flags are
-                    // applied once, at creation, so restrictions read later do not reach datasets
-                    // created earlier.
+                    // applied at creation, and applied again to every dataset when the BO connects.
                     ClassAttributeHandler.GetAttributes(_eCORevSearchData, "ECORevSearch", "Brironix.Mfg.BO", ((ILaunch)this.sender).Session);
                     setDSExtendedPropsForSecurity(_eCORevSearchData);
                   }
@@ -1225,6 +1224,8 @@ namespace Brironix.Mfg.UI.Adapters
                       {
                         this.isBOEnabled = false;
                       }
+
+                    setExtendedPropsForSecurity();
 
                     this.eCORevSearchBO = new Brironix.Mfg.BO.ECORevSearch(session.ConnectionPool);
 
