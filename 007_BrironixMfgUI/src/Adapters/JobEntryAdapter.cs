@@ -5206,7 +5206,6 @@ jobNum)
 		}
 		catch (Exception ex)
 		{
-		if (!(ex is Brironix.Mfg.Common.BusinessObjectException))
 		   ExceptionBox.Show(ex);
 		
 		if (ex is Brironix.Mfg.Common.BusinessObjectException)
@@ -5219,7 +5218,7 @@ jobNum)
 				if (method == ("validateJobNumJobType"))
 				{
 					
-					ExceptionBox.Show(ex);
+					this.JobTypeError = true;
 				}
 			}
 		}
