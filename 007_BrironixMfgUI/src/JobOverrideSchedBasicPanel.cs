@@ -164,10 +164,12 @@ namespace Brironix.Mfg.UI
         // Clear any/all saved state within this search panel                            
         public void ClearPrompts()
         {
-            // The date editors are not cleared here, so a due-date range set earlier still applies
-            // to the next search.
+            // The date editors are cleared too, so no due-date range carries over to the next
+            // search.
             cmbSortBy1.Value = "";
             txtStartWith1.Text = "";
+            datFrom.Value = null;
+            datTill.Value = null;
         }
 
         #endregion

@@ -105,6 +105,31 @@ namespace Brironix.Tests.JobEntryPart
         }
 
         [Fact]
+        public void ANewSearchClearsTheDueDateRangeOfTheScheduleOverrides()
+        {
+            var found = new List<object[]>();
+            Ui.Run(() =>
+            {
+                MainWindow window = new MainWindow(SessionWithJobs(""));
+                window.Show();
+                Ui.OnOpen<EpiSearchBase>(form =>
+                {
+                    ((EpiDateTimeEditor)form.Controls.Find("datFrom", true).Single()).Value = new DateTime(2024, 4, 1);
+                    ((EpiDateTimeEditor)form.Controls.Find("datTill", true).Single()).Value = new DateTime(2024, 4, 30);
+                    form.btnSearch.PerformClick();
+                    found.Add(Column(form.ugdSearchResults, "JobNum"));
+                    form.btnNewSearch.PerformClick();
+                    form.btnSearch.PerformClick();
+                    found.Add(Column(form.ugdSearchResults, "JobNum"));
+                    form.btnCancel.PerformClick();
+                });
+                ((ToolStripMenuItem)window.menu.Items[0]).DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Job schedule overrides").PerformClick();
+                window.Close();
+            });
+            Assert.Equal(new[] { new object[] { "1001" }, new object[] { "1000", "1001", "M-2001" } }, found);
+        }
+
+        [Fact]
         public void LoadMaintainAndSaveAJob()
         {
             JobEntryAdapter adapter = Adapter(TestSession.Open());
