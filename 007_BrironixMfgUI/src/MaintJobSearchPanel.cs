@@ -559,7 +559,9 @@ namespace Brironix.Mfg.UI
 		
 
             // Equipment entry forces a template-only search, and the user cannot untick it.
-            if (((EpiSearchBase)this.TopLevelControl).AppCalledFrom == "Brironix.Mfg.UI.EquipEntry.dll")
+            string calledFrom = (this.TopLevelControl is EpiSearchBase) ? ((EpiSearchBase)this.TopLevelControl).AppCalledFrom
+                : (this.TopLevelControl is INamedSearchForm) ? ((INamedSearchForm)this.TopLevelControl).AppCalledFrom : "";
+            if (calledFrom == "Brironix.Mfg.UI.EquipEntry.dll")
 			{
 				this.chkTemplates.Checked = true;
 				this.chkTemplates.ReadOnly = true;
