@@ -127,17 +127,18 @@ namespace Brironix.Tests.PartBinSearchPart
         {
             string[] shown = null;
             object picked = null;
+            int shownForLot7 = -1;
             Ui.Run(() =>
             {
                 DataTable lines = new DataTable();
-                foreach (string column in new[] { "PartNum", "Plant", "WhseCode", "UOM" })
+                foreach (string column in new[] { "PartNum", "Plant", "WhseCode", "UOM", "LotNum" })
                     lines.Columns.Add(column);
-                lines.Rows.Add("P100", "MAIN", "MAIN", "EA");
+                lines.Rows.Add("P100", "MAIN", "MAIN", "EA", "");
                 Form form = new Form();
                 PartBinCombo combo = new PartBinCombo
                 {
                     Sender = Bins(), EpiDV = new EpiDataView(lines.DefaultView) { Row = 0 },
-                    PartNumColumnName = "PartNum", PlantColumnName = "Plant", WhseCodeColumnName = "WhseCode", DimCodeColumnName = "UOM",
+                    PartNumColumnName = "PartNum", PlantColumnName = "Plant", WhseCodeColumnName = "WhseCode", DimCodeColumnName = "UOM", LotNumColumnName = "LotNum",
                 };
                 form.Controls.Add(combo);
                 form.Show();
@@ -147,10 +148,17 @@ namespace Brironix.Tests.PartBinSearchPart
                 shown = combo.Items.Cast<DataRowView>().Select(r => (string)r["BinNum"]).ToArray();
                 combo.SelectedIndex = 1;
                 picked = combo.Value;
+                // Another lot of the same part in the same warehouse: P100 has no bins for LOT7.
+                lines.Rows[0]["LotNum"] = "LOT7";
+                combo.DroppedDown = true;
+                Application.DoEvents();
+                combo.DroppedDown = false;
+                shownForLot7 = combo.Items.Count;
                 form.Close();
             });
             Assert.Equal(new[] { "A-01", "A-02" }, shown);
             Assert.Equal("A-02", picked);
+            Assert.Equal(0, shownForLot7);
         }
 
         [Fact]

@@ -72,9 +72,10 @@ namespace Brironix.Mfg.UI.Adapters.Controls
         {
             if (this.TheDataSet.ExtendedProperties["Invalidated"].Equals(false))
             {
-                // The cache stays valid when part and warehouse match the previous call, or when
-                // both are blank; plant, lot and dimension changes alone never invalidate it.
-                if ((saPartNum == sgPartNum && saWhseCode == sgWhseCode)
+                // The cache stays valid when part, warehouse, lot and dimension match the previous
+                // call, or when part and warehouse are blank; plant changes alone never invalidate it.
+                if ((saPartNum == sgPartNum && saWhseCode == sgWhseCode
+                     && saLotNum == sgLotNum && saDimCode == sgDimCode)
                     || (saPartNum.Trim().Length == 0 && saWhseCode.Trim().Length == 0))
                 {
                     IsInvalidated = false;
