@@ -41,6 +41,7 @@ namespace Brironix.Mfg.UI.Adapters
             // The fifth argument is always true here, unlike Lookup where the caller chooses
             // whether to show all bins.
             PartBinSearchDataSet partBinSearchDS = partBinSearchAdapter.GetSpecificBinSearch(saPartNum, saWhseCode, saLotNum, saDimCode, true, saBinProposedValue);
+            partBinSearchAdapter.Dispose();
 
             // Returns null when no bin matches; otherwise only the first matching row is returned
             // and any others are ignored.
