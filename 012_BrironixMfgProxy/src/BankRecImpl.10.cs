@@ -432,9 +432,8 @@ namespace Brironix.Mfg.Proxy
 				TraceArgCollection.Add(new TracePacketElement("pRateGrpCode", pRateGrpCode.GetType().FullName, "", pRateGrpCode));
 				TraceArgCollection.Add(new TracePacketElement("pCurrencyCode", pCurrencyCode.GetType().FullName, "", pCurrencyCode));
 				TraceArgCollection.Add(new TracePacketElement("pBankCurrCode", pBankCurrCode.GetType().FullName, "", pBankCurrCode));
-				// GetType on a nullable with no value throws, so tracing this call needs a
-				// non-null pDate.
-				TraceArgCollection.Add(new TracePacketElement("pDate", pDate.GetType().FullName, "", pDate));
+				// The type name is taken from the declared type, so a null pDate can be traced.
+				TraceArgCollection.Add(new TracePacketElement("pDate", typeof(DateTime).FullName, "", pDate));
 				opPaymentBankRate = default(decimal);
 				TraceArgCollection.Add(new TracePacketElement("opPaymentBankRate", opPaymentBankRate.GetType().FullName, "out",null));
 				DataTracer.MethodStart("Progress Server Call Time");
