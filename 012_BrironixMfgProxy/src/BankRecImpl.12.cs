@@ -132,7 +132,7 @@ namespace Brironix.Mfg.Proxy
 				parms = new ArrayList();
 				parms.Add(new TracePacketElement("cc", CallContext.GetType().FullName, "", CallContext.Copy()));
 				parms.Add(new TracePacketElement("pdCashBookNum", pdCashBookNum.GetType().FullName, "", pdCashBookNum));
-				parms.Add(new TracePacketElement("newApplyDate", newApplyDate.GetType().FullName, "", newApplyDate));
+				parms.Add(new TracePacketElement("newApplyDate", typeof(System.DateTime).FullName, "", newApplyDate));
 				parms.Add(new TracePacketElement("ds", ds.GetType().FullName, "", ds.Copy()));
 				DataTracer.MethodStart("Progress Server Call Time");
 			} 
@@ -264,7 +264,7 @@ namespace Brironix.Mfg.Proxy
 			{
 				parms = new ArrayList();
 				parms.Add(new TracePacketElement("cc", CallContext.GetType().FullName, "", CallContext.Copy()));
-				parms.Add(new TracePacketElement("plMXRecDate", plMXRecDate.GetType().FullName, "", plMXRecDate));
+				parms.Add(new TracePacketElement("plMXRecDate", typeof(System.DateTime).FullName, "", plMXRecDate));
 				parms.Add(new TracePacketElement("pdCashBookNum", pdCashBookNum.GetType().FullName, "", pdCashBookNum));
 				parms.Add(new TracePacketElement("piCashBookLine", piCashBookLine.GetType().FullName, "", piCashBookLine));
 				DataTracer.MethodStart("Progress Server Call Time");
