@@ -1962,8 +1962,7 @@ namespace Brironix.Mfg.Proxy
 		}
 		
 		/// <summary>
-		/// A null date is passed through to the server. While tracing, tranDate must have a value,
-		/// because GetType on an empty Nullable throws.
+		/// A null date is passed through to the server, and traced under its declared type.
 		/// </summary>
 		public void ChangeTranDate(System.Nullable<System.DateTime> tranDate, Brironix.Mfg.BO.ApplyDebitMemoDataSet ds)
         {
@@ -1975,7 +1974,7 @@ namespace Brironix.Mfg.Proxy
             {
             	inputParameters = new ArrayList();
 				inputParameters.Add(new Brironix.Mfg.Diagnostics.TracePacketElement("cc", CallContext.GetType().FullName, "", CallContext.Copy()));
-				inputParameters.Add(new Brironix.Mfg.Diagnostics.TracePacketElement("tranDate", tranDate.GetType().FullName, "", tranDate));
+				inputParameters.Add(new Brironix.Mfg.Diagnostics.TracePacketElement("tranDate", typeof(System.DateTime).FullName, "", tranDate));
 				inputParameters.Add(new Brironix.Mfg.Diagnostics.TracePacketElement("ds", ds.GetType().FullName, "", ds.Copy()));
 				Brironix.Mfg.Diagnostics.DataTracer.MethodStart("Progress Server Call Time");
             }

@@ -62,6 +62,12 @@ namespace Brironix.Tests.CorePart
             try
             {
                 bo.GetaNewUD107(new UD107DataSet());
+                // An empty date, which these calls take, is traced too.
+                var bankRec = new BankRec(TestSession.Open().ConnectionPool);
+                bankRec.OnChangeofApplyDate(1m, null, new BankRecDataSet());
+                bankRec.OnChangingMXRecDate(null, 1m, 1);
+                bankRec.getPaymentBankRate("MAIN", "EUR", "USD", null, out _);
+                new ApplyDebitMemo(TestSession.Open().ConnectionPool).ChangeTranDate(null, new ApplyDebitMemoDataSet());
             }
             finally
             {
@@ -71,6 +77,8 @@ namespace Brironix.Tests.CorePart
             listener.Flush();
             Assert.Contains("Method=\"GetaNewUD107\"", written.ToString());
             Assert.Contains("Progress Server Call Time", written.ToString());
+            foreach (string method in new[] { "OnChangeofApplyDate", "OnChangingMXRecDate", "getPaymentBankRate", "ChangeTranDate" })
+                Assert.Contains("Method=\"" + method + "\"", written.ToString());
         }
     }
 }
