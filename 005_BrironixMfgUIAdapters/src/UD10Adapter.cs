@@ -1028,6 +1028,7 @@ namespace Brironix.Mfg.UI.Adapters
 
                     // get security settings
                     this.isBOEnabled = SecRightsHandler.GetSecSettings("BO.UD10", prm, ref this.restrictedMethods, ref this.restrictedColumns);
+                    this.setExtendedPropsForSecurity();
                    
                     this.uD10BO = new Brironix.Mfg.BO.UD10(prm.ConnectionPool); 
                 

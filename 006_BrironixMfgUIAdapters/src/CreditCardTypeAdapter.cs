@@ -917,6 +917,7 @@ public class CreditCardTypeAdapter : EpiBaseAdapter, IEpiAdapter, ISearch
           // Security settings are read before the business object is created, so the restriction
           // lists are filled by the time any column flags are applied.
           isBOEnabled = Brironix.Mfg.UI.SecRights.SecRightsHandler.GetSecSettings ("BO.CreditCardType",session, ref restrictedMethods, ref restrictedColumns);
+          setExtendedPropsForSecurity();
           creditCardTypeBO = new Brironix.Mfg.BO.CreditCardType (session.ConnectionPool);          
           onBOConnect();
           isConnected = true;

@@ -607,6 +607,7 @@ namespace Brironix.Mfg.UI.Adapters{
                 // lists and the enabled flag are in place before any dataset is built after
                 // connecting.
                 this.isBOEnabled = SecRightsHandler.GetSecSettings("BO.PartXRefSelect", ssn, ref this.restrictedMethods, ref this.restrictedColumns);
+                this.setExtendedPropsForSecurity();
                
                 this.partXRefSelectBO = new Brironix.Mfg.BO.PartXRefSelect(ssn.ConnectionPool);
 

@@ -915,6 +915,7 @@ jobNum)
 				// every later security check.
 				isBOEnabled = Brironix.Mfg.UI.SecRights.SecRightsHandler.GetSecSettings(
 				"BO." + "JobEntry", (Session)session, ref restrictedMethods, ref restrictedColumns);
+				setExtendedPropsForSecurity();
     			
 				jobEntryBO = new Brironix.Mfg.BO.JobEntry(session.ConnectionPool);
 

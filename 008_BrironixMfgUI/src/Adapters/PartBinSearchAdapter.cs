@@ -745,6 +745,7 @@ namespace Brironix.Mfg.UI.Adapters
 							Session lSession = (Session)((ILaunch)sender).Session;
 
 							isBOEnabled = SecRightsHandler.GetSecSettings("BO.PartBinSearch", lSession , ref restrictedMethods, ref restrictedColumns);
+							setExtendedPropsForSecurity();
 							partBinSearchBO = new Brironix.Mfg.BO.PartBinSearch(lSession.ConnectionPool);
 							onBOConnect();
 							isConnected = true;

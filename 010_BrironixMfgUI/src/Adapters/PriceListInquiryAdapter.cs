@@ -526,6 +526,7 @@ namespace Brironix.Mfg.UI.Adapters
                     // replacing the empty defaults, before any data set is created.
                     this.isBOEnabled = SecRightsHandler.GetSecSettings("BO.PriceListInquiry", 
                         session, ref restrictedMethods, ref restrictedColumns);
+                    this.setExtendedPropsForSecurity();
                     priceListInquiryBO = new Brironix.Mfg.BO.PriceListInquiry(session.ConnectionPool);
                     this.onBOConnect();
                     // Set only after the business object exists, so a throw above leaves the
