@@ -915,6 +915,7 @@ jobNum)
 				// every later security check.
 				isBOEnabled = Brironix.Mfg.UI.SecRights.SecRightsHandler.GetSecSettings(
 				"BO." + "JobEntry", (Session)session, ref restrictedMethods, ref restrictedColumns);
+				setExtendedPropsForSecurity();
     			
 				jobEntryBO = new Brironix.Mfg.BO.JobEntry(session.ConnectionPool);
 
@@ -5206,7 +5207,6 @@ jobNum)
 		}
 		catch (Exception ex)
 		{
-		if (!(ex is Brironix.Mfg.Common.BusinessObjectException))
 		   ExceptionBox.Show(ex);
 		
 		if (ex is Brironix.Mfg.Common.BusinessObjectException)
@@ -5219,7 +5219,7 @@ jobNum)
 				if (method == ("validateJobNumJobType"))
 				{
 					
-					ExceptionBox.Show(ex);
+					this.JobTypeError = true;
 				}
 			}
 		}
