@@ -79,6 +79,8 @@ namespace Brironix.Tests.ECORevSearchPart
             Ui.Run(() =>
             {
                 adapter = new ECORevSearchAdapter(new Launcher(SessionWithRevisions()));
+                adapter.ShowSearch(new SearchOptions { DataSetMode = DataSetMode.ListDataSet }, r => results = r);
+                // Set once the form is open: under Mono a timer started on a thread with no window yet never ticks.
                 Ui.OnOpen<ECORevSearchForm>(form =>
                 {
                     Find<EpiTextBox>(form, "txtPartDescription").Text = "steel";
@@ -87,8 +89,11 @@ namespace Brironix.Tests.ECORevSearchPart
                     form.ugdSearchResults.Rows[0].Activate();
                     form.btnAdd.PerformClick();
                 });
-                adapter.ShowSearch(new SearchOptions { DataSetMode = DataSetMode.ListDataSet }, r => { results = r; Application.ExitThread(); });
-                Application.Run();
+                while (results == null)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
             });
             Assert.Equal(DialogResult.OK, results.DialogResult);
             Assert.Equal(new[] { "P100/A" }, Revisions(adapter.ECORevSearchList));
