@@ -1402,11 +1402,10 @@ namespace Brironix.Mfg.UI.Adapters
             }
 
             Brironix.Mfg.BO.PartBinSearchDataSet binDataSet = new Brironix.Mfg.BO.PartBinSearchDataSet();
-            // GetSpecificBinSearch returns null after a shown exception, and the Tables access
-            // below would then throw.
+            // GetSpecificBinSearch returns null after a shown exception: then no bin is found.
             binDataSet = this.GetSpecificBinSearch(objaRowView[saPartColumn].ToString(), objaRowView[saWhseColumn].ToString(), objaRowView[saLotNumColumn].ToString(), objaRowView[saDimNumColumn].ToString(), baShowAllBins, saBinProposedValue);
 
-            if (binDataSet.Tables[0].Rows.Count > 0)
+            if (binDataSet != null && binDataSet.Tables[0].Rows.Count > 0)
             {
                 objaRowView.BeginEdit();
                 // Only the first returned row is used.

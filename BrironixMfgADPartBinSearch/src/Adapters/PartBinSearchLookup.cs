@@ -43,9 +43,9 @@ namespace Brironix.Mfg.UI.Adapters
             PartBinSearchDataSet partBinSearchDS = partBinSearchAdapter.GetSpecificBinSearch(saPartNum, saWhseCode, saLotNum, saDimCode, true, saBinProposedValue);
             partBinSearchAdapter.Dispose();
 
-            // Returns null when no bin matches; otherwise only the first matching row is returned
-            // and any others are ignored.
-            if(partBinSearchDS.PartBinSearch.Rows.Count > 0)
+            // Returns null when no bin matches or the search failed (its error is shown); otherwise
+            // only the first matching row is returned and any others are ignored.
+            if(partBinSearchDS != null && partBinSearchDS.PartBinSearch.Rows.Count > 0)
             {
                 theRow = partBinSearchDS.PartBinSearch.Rows[0];
             }

@@ -96,6 +96,22 @@ namespace Brironix.Tests.PartBinSearchPart
                 Assert.Equal(4m, PartBinSearchLookup.RetrieveDataRow(Bins(), "P200", "MAIN", "LOT8", "M", "Q-01")["QtyOnHand"]);
                 Assert.Null(PartBinSearchLookup.RetrieveDataRow(Bins(), "P200", "MAIN", "LOT8", "M", "A-01"));
             });
+            // A server whose data holds bin Z-01 twice fails the specific bin search: each call shows the error and finds no bin.
+            string data = TestSession.TempFile();
+            string bin = "<PartBinSearch><Company>BRX01</Company><PartNum>P300</PartNum><WhseCode>MAIN</WhseCode><LotNumber></LotNumber><DimCode>EA</DimCode><BinNum>Z-01</BinNum></PartBinSearch>";
+            File.WriteAllText(data, "<AppServerData>" + bin + bin + "</AppServerData>");
+            lines.Rows.Add("P300", "MAIN", "", "EA", "", "");
+            var errors = new System.Collections.Generic.List<string>();
+            Ui.Run(() =>
+            {
+                var failing = new Launcher(TestSession.Open("BRX01", data));
+                Ui.OnOpen<Form>(box => { errors.Add(box.Text); box.Close(); });
+                Assert.Equal("", PartBinSearchLookup.Lookup(failing, lines.DefaultView[1], "PartNum", "WhseCode", "LotNum", "UOM", "Z-01", "BinNum", false, "BinDesc"));
+                Ui.OnOpen<Form>(box => { errors.Add(box.Text); box.Close(); });
+                Assert.Null(PartBinSearchLookup.RetrieveDataRow(failing, "P300", "MAIN", "", "EA", "Z-01"));
+            });
+            File.Delete(data);
+            Assert.Equal(2, errors.Count);
         }
 
         [Fact]
